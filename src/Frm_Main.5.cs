@@ -842,6 +842,109 @@ namespace SetMDIForm
                 }
             }
         }
-        
+        //接收发射频率、速率和功率
+        public void ChuliFile(string ll)
+        {
+            // ll is line A of channel y: receive frequency at 0-7 and offset at 8-15, both 8
+            // decimal digits in 100 Hz units ("04385000" is 438.5 MHz). Bits 6-7 of the byte at
+            // 20-21 give the direction: "10" transmit below receive, "11" above, else equal.
+            string m = null;
+            string t = null;
+            double rx = 0;
+            double tx = 0;
+            string ReadDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
+            WriteDataBuf = ReadDataBuf.Split('\r');
+            rx = Convert.ToDouble(ll.Substring(0, 8));
+            tx = rx;
+            m = Class1.ConvertString(ll.Substring(20, 2), 16, 2);
+            m = Class1.Bu0(m, 8);
+            if (m.Substring(6, 2) == "10")
+            {
+                tx = rx - Convert.ToDouble(ll.Substring(8, 8));
+            }
+            if (m.Substring(6, 2) == "11")
+            {
+                tx = rx + Convert.ToDouble(ll.Substring(8, 8));
+            }
+            // Seven decimals, the form that CellEndEdit gives a typed frequency.
+            信道设置.number[2 * y] = (rx / 10000).ToString("0.0000000");
+            信道设置.number[2 * y + 1] = (tx / 10000).ToString("0.0000000");
+            信道设置.number1[2 * y] = y;
+            信道设置.number1[2 * y + 1] = y;
+            信道设置.number2[2 * y] = 1;
+            信道设置.number2[2 * y + 1] = 2;
+            // Rate (k = 0, byte 18-19) and power (k = 1, byte 20-21) sit in bits 4-5 and go to
+            // mm slots 2 and 3. Each list has three entries, so 3 falls back to 0 and the file's
+            // byte, at columns 25-26 or 27-28 of line 514 + 2y, gets 0 written back.
+            for (int k = 0; k < 2; k++)
+            {
+                m = Class1.ConvertString(ll.Substring(18 + 2 * k, 2), 16, 2);
+                m = Class1.Bu0(m, 8);
+                m = Class1.ConvertString(m.Substring(4, 2), 2, 10);
+                if (Int32.Parse(m) >= 3)
+                {
+                    m = "0";
+                    t = WriteDataBuf[514 + y * 2].Substring(25 + 2 * k, 2);
+                    t = Class1.ConvertString(t, 16, 2);
+                    t = Class1.Bu0(t, 8);
+                    t = t.Substring(0, 4) + "00" + t.Substring(6, 2);
+                    t = Class1.ConvertString(t, 2, 16);
+                    WriteDataBuf[514 + y * 2] = WriteDataBuf[514 + y * 2].Substring(0, 25 + 2 * k) + t + WriteDataBuf[514 + y * 2].Substring(27 + 2 * k);
+                    Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
+                }
+                信道设置.mm[2 + k + y * 9] = Int32.Parse(m);
+            }
+        }
+        //发射接收亚音编码和信号类型
+        public void ChuliFile1(string ll)
+        {
+            // ll is the line that channels 2n and 2n+1 share; the odd channel's fields sit 16
+            // characters further right, in the file as in ll.
+            int o = (y % 2) * 16;
+            string m = null;
+            string t = null;
+            string ReadDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
+            WriteDataBuf = ReadDataBuf.Split('\r');
+            // High nibble: transmit code (comboBox1), low nibble: receive code (comboBox7). Both
+            // lists hold 0-15, so every value fits.
+            m = Class1.ConvertString(ll.Substring(o, 2), 16, 2);
+            m = Class1.Bu0(m, 8);
+            信道设置.mm[0 + y * 9] = Int32.Parse(Class1.ConvertString(m.Substring(0, 4), 2, 10));
+            信道设置.mm[1 + y * 9] = Int32.Parse(Class1.ConvertString(m.Substring(4, 4), 2, 10));
+            // Low three bits of the next byte: the signal type (comboBox6), whose list has five
+            // entries. 5-7 fall back to 0, written back to columns 9-10 (odd 25-26).
+            m = Class1.ConvertString(ll.Substring(2 + o, 2), 16, 2);
+            m = Class1.Bu0(m, 8);
+            m = Class1.ConvertString(m.Substring(5, 3), 2, 10);
+            if (Int32.Parse(m) > 4)
+            {
+                m = "0";
+                t = WriteDataBuf[714 + y / 2].Substring(9 + o, 2);
+                t = Class1.ConvertString(t, 16, 2);
+                t = Class1.Bu0(t, 8);
+                t = t.Substring(0, 5) + "000";
+                t = Class1.ConvertString(t, 2, 16);
+                WriteDataBuf[714 + y / 2] = WriteDataBuf[714 + y / 2].Substring(0, 9 + o) + t + WriteDataBuf[714 + y / 2].Substring(11 + o);
+                Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
+            }
+            信道设置.mm[6 + y * 9] = Int32.Parse(m);
+        }
+        //频率范围
+        public void Frequencyrange()
+        {
+            // The hundreds of MHz of the lower receive limit: "0400" and "400" both give 4.
+            DTMF.FrequencyRange = int.Parse(DTMF.RXLowerFrequency) / 100;
+        }
+        //高低字节交换
+        public string Turn(string s)
+        {
+            // The bytes (pairs of characters) in reverse order: "8119" gives "1981".
+            string r = null;
+            for (int i = s.Length - 2; i >= 0; i -= 2)
+            {
+                r = r + s.Substring(i, 2);
+            }
+            return r;
+        }
 	}
 }

@@ -86,5 +86,86 @@ namespace SetMDIForm
             }
             base.Dispose(disposing);
         }
+
+        /// <summary>
+        /// The MDI main window: 编辑 (信道设置, DTMF), 语言 (中文, English) and the import button.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.编辑ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.信道设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DTMFToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.语言ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.CNLang = new System.Windows.Forms.ToolStripMenuItem();
+            this.USLang = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.menuStrip1.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            this.SuspendLayout();
+            //
+            // menuStrip1
+            //
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.编辑ToolStripMenuItem,
+            this.语言ToolStripMenuItem});
+            this.menuStrip1.Name = "menuStrip1";
+            //
+            // 编辑ToolStripMenuItem
+            //
+            this.编辑ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.信道设置ToolStripMenuItem,
+            this.DTMFToolStripMenuItem});
+            this.编辑ToolStripMenuItem.Name = "编辑ToolStripMenuItem";
+            this.编辑ToolStripMenuItem.Text = "编辑";
+            this.信道设置ToolStripMenuItem.Name = "信道设置ToolStripMenuItem";
+            this.信道设置ToolStripMenuItem.Text = "信道设置";
+            this.信道设置ToolStripMenuItem.Click += new System.EventHandler(this.信道设置ToolStripMenuItem_Click);
+            this.DTMFToolStripMenuItem.Name = "DTMFToolStripMenuItem";
+            this.DTMFToolStripMenuItem.Text = "DTMF";
+            this.DTMFToolStripMenuItem.Click += new System.EventHandler(this.DTMFToolStripMenuItem_Click);
+            //
+            // 语言ToolStripMenuItem
+            //
+            this.语言ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.CNLang,
+            this.USLang});
+            this.语言ToolStripMenuItem.Name = "语言ToolStripMenuItem";
+            this.语言ToolStripMenuItem.Text = "语言";
+            this.CNLang.Name = "CNLang";
+            this.CNLang.Text = "中文";
+            this.CNLang.Click += new System.EventHandler(this.CNLang_Click);
+            this.USLang.Name = "USLang";
+            this.USLang.Text = "English";
+            this.USLang.Click += new System.EventHandler(this.USLang_Click);
+            //
+            // toolStrip1
+            //
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton2});
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStripButton2.Name = "toolStripButton2";
+            this.toolStripButton2.Text = "导入";
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click_1);
+            //
+            // Frm_Main
+            //
+            this.ClientSize = new System.Drawing.Size(1000, 650);
+            this.Controls.Add(this.toolStrip1);
+            this.Controls.Add(this.menuStrip1);
+            this.IsMdiContainer = true;
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "Frm_Main";
+            this.Text = "SetMDIForm";
+            this.Load += new System.EventHandler(this.Frm_Main_Load);
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
     }
 }

@@ -89,6 +89,19 @@ namespace SetMDIForm
 
         public static string Strtemp;
 
+        /// <summary>
+        /// The working file, Temp.icf beside the exe: every edit is saved into it.
+        /// </summary>
+        public static string GiFilePathName;
+        /// <summary>
+        /// Message language: 0 Chinese, 1 English.
+        /// </summary>
+        public static int shou = 0;
+        /// <summary>
+        /// The data lines of the file being decoded: Rfile[i] is line i + 3.
+        /// </summary>
+        public string[] Rfile = new string[1023];
+
         string[,] MessBoxName = new string[3, 2];
     }
 }

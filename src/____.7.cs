@@ -480,304 +480,304 @@ namespace SetMDIForm
             switch (temp2)
             {
                 case 0:
-                    Encoding();
+                    Decoding();
                     break;
                 case 1:
-                    Encoding();
+                    Decoding();
                     break;
                 case 2:
-                    Encoding();
+                    Decoding();
                     break;
                 case 3:
-                    Encoding();
+                    Decoding();
                     break;
                 case 4:
-                    Encoding();
+                    Decoding();
                     break;
                 case 5:
-                    Encoding();
+                    Decoding();
                     break;
                 case 6:
-                    Encoding();
+                    Decoding();
                     break;
                 case 7:
-                    Encoding();
+                    Decoding();
                     break;
                 case 8:
-                    Encoding();
+                    Decoding();
                     break;
                 case 9:
-                    Encoding();
+                    Decoding();
                     break;
                 case 10:
-                    Encoding();
+                    Decoding();
                     break;
                 case 11:
-                    Encoding();
+                    Decoding();
                     break;
                 case 12:
-                    Encoding();
+                    Decoding();
                     break;
                 case 13:
-                    Encoding();
+                    Decoding();
                     break;
                 case 14:
-                    Encoding();
+                    Decoding();
                     break;
                 case 15:
-                    Encoding();
+                    Decoding();
                     break;
                 case 16:
-                    Encoding();
+                    Decoding();
                     break;
                 case 17:
-                    Encoding();
+                    Decoding();
                     break;
                 case 18:
-                    Encoding();
+                    Decoding();
                     break;
                 case 19:
-                    Encoding();
+                    Decoding();
                     break;
                 case 20:
-                    Encoding();
+                    Decoding();
                     break;
                 case 21:
-                    Encoding();
+                    Decoding();
                     break;
                 case 22:
-                    Encoding();
+                    Decoding();
                     break;
                 case 23:
-                    Encoding();
+                    Decoding();
                     break;
                 case 24:
-                    Encoding();
+                    Decoding();
                     break;
                 case 25:
-                    Encoding();
+                    Decoding();
                     break;
                 case 26:
-                    Encoding();
+                    Decoding();
                     break;
                 case 27:
-                    Encoding();
+                    Decoding();
                     break;
                 case 28:
-                    Encoding();
+                    Decoding();
                     break;
                 case 29:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 30:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 31:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 32:
-                    Encoding();
+                    Decoding();
                     break; 
                 case 33:
-                    Encoding();
+                    Decoding();
                     break;
                 case 34:
-                    Encoding();
+                    Decoding();
                     break;
                 case 35:
-                    Encoding();
+                    Decoding();
                     break;
                 case 36:
-                    Encoding();
+                    Decoding();
                     break;
                 case 37:
-                    Encoding();
+                    Decoding();
                     break;
                 case 38:
-                    Encoding();
+                    Decoding();
                     break;
                 case 39:
-                    Encoding();
+                    Decoding();
                     break;
                 case 40:
-                    Encoding();
+                    Decoding();
                     break;
                 case 41:
-                    Encoding();
+                    Decoding();
                     break;
                 case 42:
-                    Encoding();
+                    Decoding();
                     break;
                 case 43:
-                    Encoding();
+                    Decoding();
                     break;
                 case 44:
-                    Encoding();
+                    Decoding();
                     break;
                 case 45:
-                    Encoding();
+                    Decoding();
                     break;
                 case 46:
-                    Encoding();
+                    Decoding();
                     break;
                 case 47:
-                    Encoding();
+                    Decoding();
                     break;
                 case 48:
-                    Encoding();
+                    Decoding();
                     break;
                 case 49:
-                    Encoding();
+                    Decoding();
                     break;
                 case 50:
-                    Encoding();
+                    Decoding();
                     break;
                 case 51:
-                    Encoding();
+                    Decoding();
                     break;
                 case 52:
-                    Encoding();
+                    Decoding();
                     break;
                 case 53:
-                    Encoding();
+                    Decoding();
                     break;
                 case 54:
-                    Encoding();
+                    Decoding();
                     break;
                 case 55:
-                    Encoding();
+                    Decoding();
                     break;
                 case 56:
-                    Encoding();
+                    Decoding();
                     break;
                 case 57:
-                    Encoding();
+                    Decoding();
                     break;
                 case 58:
-                    Encoding();
+                    Decoding();
                     break;
                 case 59:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 60:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 61:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 62:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 63:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 64:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 65:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 66:
-                    Encoding();
+                    Decoding();
                     break;
                 case 67:
-                    Encoding();
+                    Decoding();
                     break;
                 case 68:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 69:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 70:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 71:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 72:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 73:
-                    Encoding();
+                    Decoding();
                     break;   
                        case 74:
-                    Encoding();
+                    Decoding();
                     break;
                 case 75:
-                    Encoding();
+                    Decoding();
                     break;
                 case 76:
-                    Encoding();
+                    Decoding();
                     break;
                 case 77:
-                    Encoding();
+                    Decoding();
                     break;
                 case 78:
-                    Encoding();
+                    Decoding();
                     break;
                 case 79:
-                    Encoding();
+                    Decoding();
                     break;
                 case 80:
-                    Encoding();
+                    Decoding();
                     break;
                 case 81:
-                    Encoding();
+                    Decoding();
                     break;
                 case 82:
-                    Encoding();
+                    Decoding();
                     break;
                 case 83:
-                    Encoding();
+                    Decoding();
                     break;
                 case 84:
-                    Encoding();
+                    Decoding();
                     break;
                 case 85:
-                    Encoding();
+                    Decoding();
                     break;
                 case 86:
-                    Encoding();
+                    Decoding();
                     break;
                 case 87:
-                    Encoding();
+                    Decoding();
                     break;
                 case 88:
-                    Encoding();
+                    Decoding();
                     break;
                 case 89:
-                    Encoding();
+                    Decoding();
                     break;
                 case 90:
-                    Encoding();
+                    Decoding();
                     break;
                 case 91:
-                    Encoding();
+                    Decoding();
                     break;
                 case 92:
-                    Encoding();
+                    Decoding();
                     break;
                 case 93:
-                    Encoding();
+                    Decoding();
                     break;
                 case 94:
-                    Encoding();
+                    Decoding();
                     break;
                 case 95:
-                    Encoding();
+                    Decoding();
                     break;
                 case 96:
-                    Encoding();
+                    Decoding();
                     break;
                 case 97:
-                    Encoding();
+                    Decoding();
                     break;
                 case 98:
-                    Encoding();
+                    Decoding();
                     break;
              case 99:
-                    Encoding();
+                    Decoding();
                     break;
             }
             comboBox4.Visible = false;
