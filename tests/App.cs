@@ -52,6 +52,20 @@ namespace SetMDIForm.Tests
             return File.ReadAllText(Frm_Main.GiFilePathName).Split('\r');
         }
 
+        /// <summary>
+        /// Writes Default.icf with the given payloads (line number, 32 hex digits, ...) as the working file.
+        /// </summary>
+        public static void Image(params object[] linesAndPayloads)
+        {
+            string[] lines = File.ReadAllText(Dir + "Default.icf").Split('\r');
+            for (int i = 0; i < linesAndPayloads.Length; i += 2)
+            {
+                int k = (int)linesAndPayloads[i];
+                lines[k] = lines[k].Substring(0, 7) + (string)linesAndPayloads[i + 1];
+            }
+            File.WriteAllText(Frm_Main.GiFilePathName, string.Join("\r", lines));
+        }
+
         /// <summary>The 32 payload characters of line k of the working file.</summary>
         public static string Payload(int k)
         {

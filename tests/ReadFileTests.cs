@@ -1,0 +1,82 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace SetMDIForm.Tests
+{
+    public class ReadFileTests
+    {
+        /// <summary>
+        /// Channel 1: 438.5 both ways, CTCSS 100.0, 窄/低. Channel 2: transmit 0.5 MHz above, DCS D025I.
+        /// Channel 37: transmit 1 MHz below, rate 3 (past its list). DTMF digits 123, 2-tone A and B
+        /// stored low byte first.
+        /// </summary>
+        static void WriteRadio()
+        {
+            App.Image(
+                18, "FCFFFFFFEFFFFFFFFFFFFFFFFFFFFFFF",
+                514, "0438500000000000FF0808FFFFFFFFFF",
+                515, "00FFFFFFFFFFFFFFFFFFFFFFFFFFFFFF",
+                516, "0438500000005000FF0403FFFFFFFFFF",
+                517, "00FFFFFFFFFFFFFFFFFFFFFFFFFFFFFF",
+                586, "0450000000010000FF0C06FFFFFFFFFF",
+                587, "00FFFFFFFFFFFFFFFFFFFFFFFFFFFFFF",
+                714, "35010D000D00FF08000000810081FF00",
+                732, "000100000000FF00FFFFFFFFFFFFFFFF",
+                58, "FEFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF",
+                66, "12300000000000000000000003FFFFFF",
+                178, "FFFFFFFF81192411FFFFFFFFFFFFFFFF");
+        }
+
+        [Fact]
+        public void OpeningTheChannelWindowDecodesTheWorkingFile()
+        {
+            Frm_Main main = App.Start();
+            WriteRadio();
+
+            App.Menu(main, "信道设置ToolStripMenuItem");
+
+            DataGridView grid = App.Get<DataGridView>(App.Get<信道设置>(main, "frm1"), "dataGridView1");
+            Assert.Equal(new object[] { "1", "438.5000000", "438.5000000", "5", "3", "窄", "低", "100.0", "100.0", "CTCSS", "无", "数模同检" },
+                Values(grid.Rows[0]));
+            Assert.Equal(new object[] { "2", "438.5000000", "439.0000000", "0", "0", "中", "高", "D025I", "D025I", "CDCSS", "无", "DMR" },
+                Values(grid.Rows[1]));
+            // Transmit below receive; the rate 3 is past the list of three, so it reads 宽 (0).
+            Assert.Equal(new object[] { "37", "450.0000000", "449.0000000", "0", "0", "宽", "中", "OFF", "OFF", "CTCSS", "无", "DMR" },
+                Values(grid.Rows[36]));
+            Assert.Equal("", grid.Rows[2].Cells[1].Value);
+            Assert.Equal("0", 信道设置.falg[36]);
+            Assert.Equal("1", 信道设置.falg[2]);
+            // ... and the 0 is written back into the working file, beside the power byte.
+            Assert.Equal("0450000000010000FF0006FFFFFFFFFF", App.Payload(586));
+            Assert.Equal("400", DTMF.RXLowerFrequency);
+            Assert.Equal(4, DTMF.FrequencyRange);
+        }
+
+        [Fact]
+        public void TheDtmfWindowShowsTheDecodedSettings()
+        {
+            Frm_Main main = App.Start();
+            WriteRadio();
+
+            App.Menu(main, "DTMFToolStripMenuItem");
+
+            DTMF window = App.Get<DTMF>(main, "frm3");
+            Assert.Equal("123", window.Controls["Data"].Text);
+            Assert.Equal("3", window.Controls["DataLength"].Text);
+            Assert.Equal("A", window.Controls["FirstAudioFrequency"].Text);
+            Assert.Equal("B", window.Controls["SecondAudioFrequency"].Text);
+            Assert.Equal("300", window.Controls["GiChHandTime"].Text);
+            Assert.Equal("480", window.Controls["RXUpperFrequency"].Text);
+        }
+
+        static object[] Values(DataGridViewRow row)
+        {
+            object[] values = new object[12];
+            for (int c = 0; c < 12; c++)
+            {
+                values[c] = row.Cells[c].Value;
+            }
+            return values;
+        }
+    }
+}
