@@ -87,7 +87,7 @@ namespace SetMDIForm
             jj = Class1.ConvertString(jj, 16, 2);
             jj = Class1.Bu0(jj, 8);
             jj = jj.Substring(0, 4)
-                + Class1.ConvertString(this.comboBox3.SelectedIndex.ToString(), 10, 2)
+                + Class1.Bu0(Class1.ConvertString(this.comboBox3.SelectedIndex.ToString(), 10, 2), 2)
                 + jj.Substring(6, 2);
             jj = Class1.ConvertString(jj, 2, 16);
             ll[temp2] = Frm_Main.WriteDataBuf[514 + temp2 * 2].Substring(0, 27) + jj
