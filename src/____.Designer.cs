@@ -472,6 +472,8 @@ namespace SetMDIForm
                 this.dataGridView1.Columns.Add(column);
             }
             this.dataGridView1.AllowUserToAddRows = false;
+            // An emptied cell is committed as null, the value CellEndEdit clears a row on.
+            this.dataGridView1.DefaultCellStyle.DataSourceNullValue = null;
             this.dataGridView1.Rows.Add(100);
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Name = "dataGridView1";

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
@@ -45,6 +46,65 @@ namespace SetMDIForm.Tests
         public static void Menu(Frm_Main main, string item)
         {
             Get<ToolStripMenuItem>(main, item).PerformClick();
+        }
+
+        public static 信道设置 Channels(Frm_Main main)
+        {
+            Menu(main, "信道设置ToolStripMenuItem");
+            return Get<信道设置>(main, "frm1");
+        }
+
+        /// <summary>Raises a control's event through its protected On... method, as a click or a focus change does.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        public static void Click(DataGridView grid, int row, int col)
+        {
+            grid.CurrentCell = grid[col, row];
+            Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(col, row));
+        }
+
+        /// <summary>Clicks a cell, gives it a value as an edit commits it, and ends the edit.</summary>
+        public static void Type(DataGridView grid, int row, int col, string text)
+        {
+            Click(grid, row, col);
+            grid[col, row].Value = text;
+            Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(col, row));
+        }
+
+        /// <summary>Clicks a setting cell, picks item index in the dropdown laid over it, and leaves the dropdown.</summary>
+        public static void Choose(信道设置 window, int row, int col, string comboBox, int index)
+        {
+            Click(Get<DataGridView>(window, "dataGridView1"), row, col);
+            ComboBox box = Get<ComboBox>(window, comboBox);
+            Assert.True(box.Visible);
+            box.SelectedIndex = index;
+            Raise(box, "OnLeave", EventArgs.Empty);
+        }
+
+        /// <summary>Runs act, closing each message box it shows; returns their texts.</summary>
+        public static string Messages(Action act)
+        {
+            string texts = "";
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (box.GetType().Name == "MessageBoxForm")
+                    {
+                        texts += box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                        box.Close();
+                    }
+                }
+            };
+            timer.Start();
+            act();
+            timer.Stop();
+            return texts;
         }
 
         public static string[] Lines()
