@@ -107,11 +107,6 @@ namespace SetMDIForm.Tests
             return texts;
         }
 
-        public static string[] Lines()
-        {
-            return File.ReadAllText(Frm_Main.GiFilePathName).Split('\r');
-        }
-
         /// <summary>
         /// Writes Default.icf with the given payloads (line number, 32 hex digits, ...) as the working file.
         /// </summary>
@@ -129,7 +124,7 @@ namespace SetMDIForm.Tests
         /// <summary>The 32 payload characters of line k of the working file.</summary>
         public static string Payload(int k)
         {
-            return Lines()[k].Substring(7, 32);
+            return File.ReadAllText(Frm_Main.GiFilePathName).Split('\r')[k].Substring(7, 32);
         }
     }
 }
