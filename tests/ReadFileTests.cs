@@ -1,3 +1,5 @@
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -67,6 +69,44 @@ namespace SetMDIForm.Tests
             Assert.Equal("B", window.Controls["SecondAudioFrequency"].Text);
             Assert.Equal("300", window.Controls["GiChHandTime"].Text);
             Assert.Equal("480", window.Controls["RXUpperFrequency"].Text);
+        }
+
+        [Fact]
+        public void AnImportedFileShowsInTheOpenWindowsAndBecomesTheWorkingFile()
+        {
+            Frm_Main main = App.Start();
+            DataGridView grid = App.Get<DataGridView>(App.Channels(main), "dataGridView1");
+            App.Menu(main, "DTMFToolStripMenuItem");
+            WriteRadio();
+            string radio = App.Dir + "Radio.icf";
+            File.Delete(radio);
+            File.Move(Frm_Main.GiFilePathName, radio);
+            string written = File.ReadAllText(radio);
+
+            // The user types the file's name into the open dialog and presses its Open button.
+            OpenFileDialog dialog = App.Get<OpenFileDialog>(main, "openFileDialog1");
+            Timer timer = new Timer();
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = radio;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
+            App.Get<ToolStripButton>(main, "toolStripButton2").PerformClick();
+
+            Assert.Equal(new object[] { "2", "438.5000000", "439.0000000", "0", "0", "中", "高", "D025I", "D025I", "CDCSS", "无", "DMR" },
+                Values(grid.Rows[1]));
+            Assert.Equal(new object[] { "37", "450.0000000", "449.0000000", "0", "0", "宽", "中", "OFF", "OFF", "CTCSS", "无", "DMR" },
+                Values(grid.Rows[36]));
+            Assert.Equal("", grid.Rows[2].Cells[1].Value);
+            DTMF window = App.Get<DTMF>(main, "frm3");
+            Assert.Equal("123", window.Controls["Data"].Text);
+            Assert.Equal("A", window.Controls["FirstAudioFrequency"].Text);
+            Assert.Equal("B", window.Controls["SecondAudioFrequency"].Text);
+            // The working file is the imported one with the out-of-list rate written back as 0; the file itself is untouched.
+            Assert.Equal(written.Replace("0450000000010000FF0C06", "0450000000010000FF0006"), File.ReadAllText(Frm_Main.GiFilePathName));
+            Assert.Equal(written, File.ReadAllText(radio));
         }
 
         static object[] Values(DataGridViewRow row)
