@@ -38,9 +38,15 @@ namespace SetMDIForm.Tests
             return main;
         }
 
+        /// <summary>The field of owner by that name, declared on its own type or a base type.</summary>
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            FieldInfo field = null;
+            for (Type type = owner.GetType(); field == null; type = type.BaseType)
+            {
+                field = type.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            }
+            return (T)field.GetValue(owner);
         }
 
         public static void Menu(Frm_Main main, string item)

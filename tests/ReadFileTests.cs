@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -89,8 +88,8 @@ namespace SetMDIForm.Tests
             timer.Tick += delegate
             {
                 timer.Stop();
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = radio;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                App.Get<ComboBox>(dialog, "fileNameComboBox").Text = radio;
+                App.Get<Button>(dialog, "openSaveButton").PerformClick();
             };
             timer.Start();
             App.Get<ToolStripButton>(main, "toolStripButton2").PerformClick();
