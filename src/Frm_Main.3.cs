@@ -1536,6 +1536,9 @@ namespace SetMDIForm
 						readings = Rfile[745];
 						buff = readings.Substring(6,32);
 						ChuliFile1(buff);
+						readings = Rfile[745];
+						buff = readings.Substring(6,32);
+						ChuliFile3(buff);
 					}
 					break;
 					case 1:
@@ -2201,7 +2204,7 @@ string st = null,zl=null;
 	
 	zl =  WriteDataBuf[764];
 	zl = zl.Substring(31,2);
-	if (zl != st1)
+	if (zl != Class1.ConvertString(st1,10,16))
 	{
     zl = st1;
 	// The count is converted from decimal back to hex. The row stays 39 characters only if zl
@@ -2496,11 +2499,12 @@ string st = null,zl=null;
 			binSt = buff.Substring(18,2);
 			binSt = Class1.ConvertString(binSt,16,10);
 			binSt = ((double)(Convert.ToDouble(binSt)/10)).ToString();
-			// Only whole values 1-10 get ".0" appended. Zero stays "0" and larger whole values
-			// stay bare, so the display format varies outside that range.
+			// Only whole values 1-10 get a decimal 0 appended, after the culture's separator as
+			// ToString writes it, so Convert.ToDouble below reads it back. Zero stays "0" and
+			// larger whole values stay bare, so the display format varies outside that range.
 			if(binSt=="1"||binSt=="2"||binSt=="3"||binSt=="4"||binSt=="5"||binSt=="6"||binSt=="7"||binSt=="8"||binSt=="9"||binSt=="10")
 			{
-					binSt = binSt+".0";
+					binSt = binSt+System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator+"0";
 			} 
 			DTMF.FirstSoundDuration = binSt;
 			
@@ -2522,7 +2526,7 @@ string st = null,zl=null;
 			binSt = ((double)(Convert.ToDouble(binSt)/10)).ToString();
 			if(binSt=="1"||binSt=="2"||binSt=="3"||binSt=="4"||binSt=="5"||binSt=="6"||binSt=="7"||binSt=="8"||binSt=="9"||binSt=="10")
 			{
-					binSt = binSt+".0";
+					binSt = binSt+System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator+"0";
 			} 
 			DTMF.SecondDuration = binSt;
 			
@@ -2542,7 +2546,7 @@ string st = null,zl=null;
 			binSt = ((double)(Convert.ToDouble(binSt)/10)).ToString();
 			if(binSt=="1"||binSt=="2"||binSt=="3"||binSt=="4"||binSt=="5"||binSt=="6"||binSt=="7"||binSt=="8"||binSt=="9"||binSt=="10")
 			{
-					binSt = binSt+".0";
+					binSt = binSt+System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator+"0";
 			} 
 			DTMF.LongDuration = binSt;
 	

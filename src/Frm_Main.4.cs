@@ -20,12 +20,14 @@ namespace SetMDIForm
         public void toolStripButton2_Click_1(object sender, EventArgs e)
         {
             // Cs is 1 while an import runs, and a click during that time does nothing. It is set
-            // back to 0 only at the very end, after the window refreshes.
+            // back to 0 at the very end, after the window refreshes, or when the import fails.
             if (Cs==0)
             {
                 // Cs is set before the dialog opens, so a second click that arrives while the
                 // dialog or the parsing is busy is ignored.
                 Cs = 1;
+                try
+                {
                 string da = WriteDataBuf[142];
                 da = Class1.StrToAscii(WriteDataBuf[142]);
                 openFileDialog1.Filter = "icf文件(*.icf|*.icf";
@@ -65,11 +67,10 @@ namespace SetMDIForm
                         }
 
 
-                        // OpenFileName takes the dialog's first selected name, not the file the
-                        // loop is currently on.
+                        // OpenFileName takes the name of the file the loop is on.
                         if (fileName != GiFilePathName)
                         {
-                            OpenFileName = openFileDialog1.FileName;//获得文件名
+                            OpenFileName = fileName;//获得文件名
                         }
 
                         // Encoding.Default is the system ANSI code page, so non-ASCII header text
@@ -2497,10 +2498,9 @@ namespace SetMDIForm
                         }
                         zifuchuan = WriteDataBuf[764];
                         zifuchuan = zifuchuan.Substring(31, 2);
-                        // The buffer holds the length in hex, while FPN is decimal. They compare
-                        // equal only for lengths 0-9; otherwise the value is converted again, so
-                        // the result is the hex form in both cases.
-                        if (zifuchuan != FPN)
+                        // The buffer holds the length in hex, while FPN is decimal, so FPN is
+                        // compared in its hex form.
+                        if (zifuchuan != Class1.ConvertString(FPN, 10, 16))
                         {
                             zifuchuan = FPN;
                             // The rebuild below assumes this conversion yields exactly 2
@@ -2783,12 +2783,12 @@ namespace SetMDIForm
                         // Dividing by 10 turns tenths into the displayed value. For example, hex
                         // "0F" = 15 becomes "1.5", and hex "14" = 20 becomes "2".
                         tail1 = (Double.Parse(tail1) / 10).ToString();
-                        // Whole values 1 to 10 get ".0" so they display with one decimal. For
-                        // example, "2" becomes "2.0". Zero stays "0", and whole values above 10
-                        // keep no decimal.
+                        // Whole values 1 to 10 get the culture's decimal separator and a 0 so they
+                        // display with one decimal. For example, "2" becomes "2.0". Zero stays
+                        // "0", and whole values above 10 keep no decimal.
                         if (tail1 == "1" || tail1 == "2" || tail1 == "3" || tail1 == "4" || tail1 == "5" || tail1 == "6" || tail1 == "7" || tail1 == "8" || tail1 == "9" || tail1 == "10")
                         {
-                            tail1 = tail1 + ".0";
+                            tail1 = tail1 + System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + "0";
                         }
                         DTMF.FirstSoundDuration = tail1;
                         FPN = null;
@@ -2817,7 +2817,7 @@ namespace SetMDIForm
                         tail1 = (Double.Parse(tail1) / 10).ToString();
                         if (tail1 == "1" || tail1 == "2" || tail1 == "3" || tail1 == "4" || tail1 == "5" || tail1 == "6" || tail1 == "7" || tail1 == "8" || tail1 == "9" || tail1 == "10")
                         {
-                            tail1 = tail1 + ".0";
+                            tail1 = tail1 + System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + "0";
                         }
                         DTMF.SecondDuration = tail1;
                         FPN = null;
@@ -2840,7 +2840,7 @@ namespace SetMDIForm
                         tail1 = (Double.Parse(tail1) / 10).ToString();
                         if (tail1 == "1" || tail1 == "2" || tail1 == "3" || tail1 == "4" || tail1 == "5" || tail1 == "6" || tail1 == "7" || tail1 == "8" || tail1 == "9" || tail1 == "10")
                         {
-                            tail1 = tail1 + ".0";
+                            tail1 = tail1 + System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + "0";
                         }
                         DTMF.LongDuration = tail1;
                         zifuchuan = null;
@@ -3066,9 +3066,13 @@ namespace SetMDIForm
                 {
                     frm3.DTMF_Activated(sender, e);
                 }
+                }
+                finally
+                {
                 // Cs is cleared only after the refreshes, so a click made while they run is still
-                // ignored.
+                // ignored; a file that fails to parse clears it too.
                 Cs = 0;
+                }
             }
         }
     }

@@ -584,14 +584,14 @@ namespace SetMDIForm
                 if (t != "000" && t != "001")
                 {
                     m = "0";
-                    mm2 = WriteDataBuf[714 + y / 2].Substring(11, 2);
+                    mm2 = WriteDataBuf[714 + y / 2].Substring(27, 2);
                     mm2 = Class1.ConvertString(mm2, 16, 2);
                     mm2 = Class1.Bu0(mm2, 8);
                     if (mm2.Substring(2, 6) != Class1.Bu0(Class1.ConvertString(m, 10, 2), 6))
                     {
                         mm2 = m.ToString();
                         mm2 = Class1.ConvertString(mm2, 10, 16);
-                        mm2 = WriteDataBuf[714 + y / 2].Substring(0, 11) + mm2 + WriteDataBuf[714 + y / 2].Substring(13, 26);
+                        mm2 = WriteDataBuf[714 + y / 2].Substring(0, 27) + mm2 + WriteDataBuf[714 + y / 2].Substring(29, 10);
                         WriteDataBuf[714 + y / 2] = mm2;
                         Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                     }
@@ -828,14 +828,14 @@ namespace SetMDIForm
                 if (t != "000" && t != "001")
                 {
                     m = "0";
-                    mm2 = WriteDataBuf[714 + y / 2].Substring(11, 2);
+                    mm2 = WriteDataBuf[714 + y / 2].Substring(27, 2);
                     mm2 = Class1.ConvertString(mm2, 16, 2);
                     mm2 = Class1.Bu0(mm2, 8);
                     if (mm2.Substring(2, 6) != Class1.Bu0(Class1.ConvertString(m, 10, 2), 6))
                     {
                         mm2 = m.ToString();
                         mm2 = Class1.ConvertString(mm2, 10, 16);
-                        mm2 = WriteDataBuf[714 + y / 2].Substring(0, 11) + mm2 + WriteDataBuf[714 + y / 2].Substring(13, 26);
+                        mm2 = WriteDataBuf[714 + y / 2].Substring(0, 27) + mm2 + WriteDataBuf[714 + y / 2].Substring(29, 10);
                         WriteDataBuf[714 + y / 2] = mm2;
                         Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                     }

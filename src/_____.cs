@@ -131,13 +131,16 @@ namespace SetMDIForm
 						if (Frm_Main.shou == 1)
 						{
 							MessageBox.Show("The input data is wrong, please input again");
-							// The cell is cleared and this cell's slot receives the row's column 1
-							// text. The break then skips the range check and storage.
+							// The cell is cleared and this cell's slot, if it has one, receives the
+							// row's column 1 text. The break then skips the range check and storage.
 							dataGridView1.Rows[temp2].Cells[temp3].Value = ("");
 							temp1 = dataGridView1.Rows[temp2].Cells[1].Value.ToString();
-							number[temp2 * 2 + temp3 - 1] = temp1;
-							number1[temp2 * 2 + temp3 - 1] = temp2;
-							number2[temp2 * 2 + temp3 - 1] = temp3;
+							if (temp3 != 0)
+							{
+								number[temp2 * 2 + temp3 - 1] = temp1;
+								number1[temp2 * 2 + temp3 - 1] = temp2;
+								number2[temp2 * 2 + temp3 - 1] = temp3;
+							}
 							break;
 						}
 						if (Frm_Main.shou == 0)
@@ -145,9 +148,12 @@ namespace SetMDIForm
 							MessageBox.Show("您输入的数据有误,请重新输入");
 							dataGridView1.Rows[temp2].Cells[temp3].Value = ("");
 							temp1 = dataGridView1.Rows[temp2].Cells[1].Value.ToString();
-							number[temp2 * 2 + temp3 - 1] = temp1;
-							number1[temp2 * 2 + temp3 - 1] = temp2;
-							number2[temp2 * 2 + temp3 - 1] = temp3;
+							if (temp3 != 0)
+							{
+								number[temp2 * 2 + temp3 - 1] = temp1;
+								number1[temp2 * 2 + temp3 - 1] = temp2;
+								number2[temp2 * 2 + temp3 - 1] = temp3;
+							}
 							break;
 						}
 
@@ -247,7 +253,7 @@ namespace SetMDIForm
 								}
 								if (Frm_Main.shou == 1)
 								{
-									dataGridView1.Rows[temp2].Cells[temp3].Value = (" ");
+									dataGridView1.Rows[temp2].Cells[temp3].Value = ("");
 									temp1 = "";
 									MessageBox.Show("Beyond the scope of the current frequency, please input again! " + DTMF.TXLowerFrequency + "< = frequency < =" + DTMF.TXUpperFrequency);
 									break;
@@ -262,7 +268,7 @@ namespace SetMDIForm
 					// default options, so one entered frequency yields a complete channel.
 					if (dataGridView1.Rows[temp2].Cells[2].Value.ToString() == "" || dataGridView1.Rows[temp2].Cells[2].Value.ToString() == null)
 					{
-						if (dataGridView1.Rows[temp2].Cells[1].Value.ToString() != "" || dataGridView1.Rows[temp2].Cells[1].Value.ToString() != null)
+						if (dataGridView1.Rows[temp2].Cells[1].Value.ToString() != "" && dataGridView1.Rows[temp2].Cells[1].Value.ToString() != null)
 						{
 
 							dataGridView1.Rows[temp2].Cells[2].ReadOnly = false;
@@ -303,10 +309,10 @@ namespace SetMDIForm
 
 					}
 					// The slot for the edited cell is 2 * row + column - 1, so each row owns two
-					// slots, receive even and transmit odd. Only row 0 column 0 gives -1, which is
-					// skipped. number, number1 and number2 stay aligned by this slot index.
+					// slots, receive even and transmit odd. Column 0 owns no slot and is skipped.
+					// number, number1 and number2 stay aligned by this slot index.
 					int result2 = temp3 - 1 + temp2 * 2;
-					if (result2 == -1)
+					if (temp3 == 0)
 					{
 					}
 					else
@@ -316,13 +322,19 @@ namespace SetMDIForm
 						number2[result2] = temp3;
 					}
 				}
+				// A row with no receive frequency is not marked or stored.
+				if (dataGridView1.Rows[temp2].Cells[1].Value.ToString() == "")
+				{
+					break;
+				}
 
 				//把下表为temp2的BZ赋为1  
 				for (int i1 = 0; i1 < 100; i1++)
 				{
 					// The switch body acts only when i1 equals temp2, so each edit marks and
 					// stores exactly one row, and only rows 0 to 99. This also runs for edits in
-					// the option columns, which skip all the checks above.
+					// the option columns of a row with a receive frequency, which skip all the
+					// checks above.
 					switch (temp2)
 					{
 						case 0:

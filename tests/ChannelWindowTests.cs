@@ -34,6 +34,10 @@ namespace SetMDIForm.Tests
             Assert.Equal("", grid[9, 2].Value);
             Assert.Equal("1", 信道设置.falg[2]);
             Assert.StartsWith("F6", App.Payload(18));
+            // The setting cell left editable on the cleared row takes text, but the row stays out of use.
+            App.Type(grid, 2, 3, "1");
+            Assert.Equal("1", 信道设置.falg[2]);
+            Assert.StartsWith("F6", App.Payload(18));
         }
 
         [Fact]
@@ -44,6 +48,11 @@ namespace SetMDIForm.Tests
             DataGridView grid = App.Get<DataGridView>(window, "dataGridView1");
             App.Type(grid, 3, 1, "439,125");
             App.Type(grid, 3, 2, "440");
+            // An edit of the next row's number leaves this row's transmit frequency alone when the window is shown again.
+            App.Type(grid, 4, 1, "441");
+            App.Type(grid, 4, 0, "5");
+            App.Raise(window, "OnActivated", System.EventArgs.Empty);
+            Assert.Equal("440.0000000", grid[2, 3].Value);
 
             // Transmit color code: high nibble of the odd channel's byte in the shared line.
             App.Choose(window, 3, 4, "comboBox1", 12);
