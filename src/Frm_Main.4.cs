@@ -3069,9 +3069,9 @@ namespace SetMDIForm
                 }
                 finally
                 {
-                // Cs is cleared only after the refreshes, so a click made while they run is still
-                // ignored; a file that fails to parse clears it too.
-                Cs = 0;
+                    // Cs is cleared only after the refreshes, so a click made while they run is
+                    // still ignored; a file that fails to parse clears it too.
+                    Cs = 0;
                 }
             }
         }
