@@ -71,12 +71,12 @@ namespace SetMDIForm
 
 		private void CNLang_Click(object sender, System.EventArgs e)
 		{
-			shou = 0;
+			Language = 0;
 		}
 
 		private void USLang_Click(object sender, System.EventArgs e)
 		{
-			shou = 1;
+			Language = 1;
 		}
     }
 }

@@ -96,7 +96,7 @@ namespace SetMDIForm
         /// <summary>
         /// Message language: 0 Chinese, 1 English.
         /// </summary>
-        public static int shou = 0;
+        public static int Language = 0;
         /// <summary>
         /// The data lines of the file being decoded: Rfile[i] is line i + 3.
         /// </summary>

@@ -125,10 +125,10 @@ namespace SetMDIForm
 					}
 					catch
 					{
-						// shou selects the message language, 1 for English and 0 for Chinese. If
+						// Language is 1 for English and 0 for Chinese. If
 						// it holds any other value, neither branch runs and the code carries on
 						// with double_result still 0.
-						if (Frm_Main.shou == 1)
+						if (Frm_Main.Language == 1)
 						{
 							MessageBox.Show("The input data is wrong, please input again");
 							// The cell is cleared and this cell's slot, if it has one, receives the
@@ -143,7 +143,7 @@ namespace SetMDIForm
 							}
 							break;
 						}
-						if (Frm_Main.shou == 0)
+						if (Frm_Main.Language == 0)
 						{
 							MessageBox.Show("您输入的数据有误,请重新输入");
 							dataGridView1.Rows[temp2].Cells[temp3].Value = ("");
@@ -215,14 +215,14 @@ namespace SetMDIForm
 							{
 								// On an out-of-range value the cell and temp1 are cleared, the
 								// allowed range is shown, and the row is not stored.
-								if (Frm_Main.shou == 0)
+								if (Frm_Main.Language == 0)
 								{
 									dataGridView1.Rows[temp2].Cells[temp3].Value = ("");
 									temp1 = "";
 									MessageBox.Show("当前频率超出范围，请重新输入！" + DTMF.RXLowerFrequency + "<=频率<=" + DTMF.RXUpperFrequency);
 									break;
 								}
-								if (Frm_Main.shou == 1)
+								if (Frm_Main.Language == 1)
 								{
 									dataGridView1.Rows[temp2].Cells[temp3].Value = ("");
 									temp1 = "";
@@ -244,14 +244,14 @@ namespace SetMDIForm
 							}
 							else
 							{
-								if (Frm_Main.shou == 0)
+								if (Frm_Main.Language == 0)
 								{
 									dataGridView1.Rows[temp2].Cells[temp3].Value = ("");
 									temp1 = "";
 									MessageBox.Show("当前频率超出范围，请重新输入！" + DTMF.TXLowerFrequency + "<=频率<=" + DTMF.TXUpperFrequency);
 									break;
 								}
-								if (Frm_Main.shou == 1)
+								if (Frm_Main.Language == 1)
 								{
 									dataGridView1.Rows[temp2].Cells[temp3].Value = ("");
 									temp1 = "";

@@ -253,9 +253,9 @@ namespace SetMDIForm
             // index 0 branches do the same thing.
             if (comboBox6.SelectedIndex == 0 || comboBox6.SelectedIndex == 1)
             {
-                // Which text counts as "already reset" depends on Frm_Main.shou: "无" when it is 0,
-                // "Nothing" when it is 1. Any other value of shou skips the reset entirely.
-                if (Frm_Main.shou == 0)
+                // Which text counts as "already reset" depends on Frm_Main.Language: "无" when it is 0,
+                // "Nothing" when it is 1. Any other value of Language skips the reset entirely.
+                if (Frm_Main.Language == 0)
                 {
                     // Column 10 must hold a value here; a null cell makes ToString throw.
                     if (dataGridView1.Rows[temp2].Cells[10].Value.ToString() != "无")
@@ -277,8 +277,8 @@ namespace SetMDIForm
                          }
                      }
                 }
-                // Same reset as the shou == 0 branch, compared against the "Nothing" text instead.
-                if (Frm_Main.shou ==1)
+                // Same reset as the Language == 0 branch, compared against the "Nothing" text instead.
+                if (Frm_Main.Language ==1)
                 {
                     if (dataGridView1.Rows[temp2].Cells[10].Value.ToString() != "Nothing")
                     {

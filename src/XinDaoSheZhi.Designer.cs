@@ -370,7 +370,7 @@ namespace SetMDIForm
 
         /// <summary>
         /// The channel grid and the nine dropdowns that CellClick lays over its setting cells. The
-        /// lists that differ by language are taken from Frm_Main.shou here, when the window is made.
+        /// lists that differ by language are taken from Frm_Main.Language here, when the window is made.
         /// </summary>
         private void InitializeComponent()
         {
@@ -423,11 +423,11 @@ namespace SetMDIForm
             object[] toneItems = new object[this.comboBox4.Items.Count];
             this.comboBox4.Items.CopyTo(toneItems, 0);
             this.comboBox5.Items.AddRange(toneItems);
-            this.comboBox2.Items.AddRange(Frm_Main.shou == 1 ? Combobox3 : Combobox);
-            this.comboBox3.Items.AddRange(Frm_Main.shou == 1 ? Combobox4 : Combobox1);
+            this.comboBox2.Items.AddRange(Frm_Main.Language == 1 ? BandwidthsEnglish : Bandwidths);
+            this.comboBox3.Items.AddRange(Frm_Main.Language == 1 ? PowersEnglish : Powers);
             this.comboBox6.Items.AddRange(new object[] { "CDCSS", "CTCSS", "DTMF", "2-TONE", "5-TONE" });
-            this.comboBox8.Items.AddRange(Frm_Main.shou == 1 ? Combobox5 : Combobox2);
-            this.comboBox9.Items.AddRange(Frm_Main.shou == 1 ? Combobox7 : Combobox6);
+            this.comboBox8.Items.AddRange(Frm_Main.Language == 1 ? CodingTypesEnglish : CodingTypes);
+            this.comboBox9.Items.AddRange(Frm_Main.Language == 1 ? WorkTypesEnglish : WorkTypes);
             //
             // comboBox1-9: hidden dropdowns in front of the grid
             //

@@ -15,35 +15,35 @@ namespace SetMDIForm
 
         private int Code = 0;
 
-        //Combobox1是接收模式
-        string[] Combobox = { "宽", "中", "窄" };
-        //Combobox2是发射模式
-        string[] Combobox1 = { "高", "中", "低" };
+        //接收模式
+        string[] Bandwidths = { "宽", "中", "窄" };
+        //发射模式
+        string[] Powers = { "高", "中", "低" };
         /// <summary>
         /// 发射解码方式
         /// </summary>
-        string[] Combobox2 = { "无", "DTMF", "2Tone", "5Tone" };
+        string[] CodingTypes = { "无", "DTMF", "2Tone", "5Tone" };
 
         /// <summary>
         /// 接收模式
         /// </summary>
-        string[] Combobox3 = { "Wide", "Middle", "Narrow" };
+        string[] BandwidthsEnglish = { "Wide", "Middle", "Narrow" };
         /// <summary>
         /// 发射模式
         /// </summary>
-        string[] Combobox4 = { "High", "Middle", "Low" };
+        string[] PowersEnglish = { "High", "Middle", "Low" };
         /// <summary>
         /// 发射编码方式
         /// </summary>
-        string[] Combobox5 = { "Nothing", "DTMF", "2Tone", "5Tone" };
+        string[] CodingTypesEnglish = { "Nothing", "DTMF", "2Tone", "5Tone" };
         /// <summary>
         /// 工作类型
         /// </summary>
-        string[] Combobox6 = { "DMR", "FM", "数模同检" };
+        string[] WorkTypes = { "DMR", "FM", "数模同检" };
         /// <summary>
-        /// English list matching Combobox6 entry for entry: "Both" stands where Combobox6 has 数模同检.
+        /// English list matching WorkTypes entry for entry: "Both" stands where WorkTypes has 数模同检.
         /// </summary>
-        string[] Combobox7 = { "DMR", "FM", "Both" };
+        string[] WorkTypesEnglish = { "DMR", "FM", "Both" };
 
         public DataGridViewTextBoxEditingControl xianzhi = null;
 

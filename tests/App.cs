@@ -32,7 +32,7 @@ namespace SetMDIForm.Tests
         public static Frm_Main Start()
         {
             File.Delete(Dir + "Temp.icf");
-            Frm_Main.shou = 0;
+            Frm_Main.Language = 0;
             Frm_Main main = new Frm_Main();
             main.Show();
             return main;
