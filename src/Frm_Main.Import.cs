@@ -19,13 +19,14 @@ namespace SetMDIForm
         /// </summary>
         public void toolStripButton2_Click_1(object sender, EventArgs e)
         {
-            // Cs is 1 while an import runs, and a click during that time does nothing. It is set
-            // back to 0 at the very end, after the window refreshes, or when the import fails.
-            if (Cs==0)
+            // ImportRunning is 1 while an import runs, and a click during that time does nothing.
+            // It is set back to 0 at the very end, after the window refreshes, or when the import
+            // fails.
+            if (ImportRunning==0)
             {
-                // Cs is set before the dialog opens, so a second click that arrives while the
-                // dialog or the parsing is busy is ignored.
-                Cs = 1;
+                // ImportRunning is set before the dialog opens, so a second click that arrives
+                // while the dialog or the parsing is busy is ignored.
+                ImportRunning = 1;
                 try
                 {
                 string da = WriteDataBuf[142];
@@ -37,8 +38,8 @@ namespace SetMDIForm
                 // y is the channel index used by the Chuli helpers. It starts at 0 before any file
                 // is read.
                 y = 0;
-                // On Cancel nothing is parsed, but the window refreshes and the reset of Cs
-                // further down still run.
+                // On Cancel nothing is parsed, but the window refreshes and the reset of
+                // ImportRunning further down still run.
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // This is called once, before any file is parsed, and only with the first
@@ -49,10 +50,11 @@ namespace SetMDIForm
                     String blockType = String.Empty;
                     foreach (var fileName in openFileDialog1.FileNames)
                     {
-                        // When win is 1, all 100 channel slots are reset before each file, so the
-                        // flags reflect only the file being read. When win is not 1, the flags
-                        // left by earlier files and earlier imports stay in place.
-                        if (win == 1)
+                        // When ChannelWindowOpen is 1, all 100 channel slots are reset before each
+                        // file, so the flags reflect only the file being read. When
+                        // ChannelWindowOpen is not 1, the flags left by earlier files and earlier
+                        // imports stay in place.
+                        if (ChannelWindowOpen == 1)
                         {
                             // "1" is the default flag. Only channels whose bit is clear in
                             // Rfile[15] get "0" below.
@@ -3054,24 +3056,24 @@ namespace SetMDIForm
                         DTMF.GiDataHandTime = aa.ToString();
                     }
                 }
-                // This runs after all files are read, and also when the dialog was cancelled. win
-                // and win1 decide which settings windows are refreshed.
-                if (win == 1)
+                // This runs after all files are read, and also when the dialog was cancelled.
+                // ChannelWindowOpen and DtmfWindowOpen decide which settings windows are refreshed.
+                if (ChannelWindowOpen == 1)
             {
                 // The window's Activated handler is called directly so it reloads the values just
                 // imported.
-                frm1.信道设置_Activated(sender, e);
+                channelWindow.信道设置_Activated(sender, e);
             }
-            if (win1 == 1)
+            if (DtmfWindowOpen == 1)
                 {
-                    frm3.DTMF_Activated(sender, e);
+                    dtmfWindow.DTMF_Activated(sender, e);
                 }
                 }
                 finally
                 {
-                    // Cs is cleared only after the refreshes, so a click made while they run is
-                    // still ignored; a file that fails to parse clears it too.
-                    Cs = 0;
+                    // ImportRunning is cleared only after the refreshes, so a click made while they
+                    // run is still ignored; a file that fails to parse clears it too.
+                    ImportRunning = 0;
                 }
             }
         }

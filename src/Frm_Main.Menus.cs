@@ -33,39 +33,39 @@ namespace SetMDIForm
 
 		private void 信道设置ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if (frm1 == null || frm1.IsDisposed)
+			if (channelWindow == null || channelWindow.IsDisposed)
 			{
-				frm1 = new 信道设置();
-				frm1.MdiParent = this;
-				frm1.FormClosed += delegate { win = 0; };
+				channelWindow = new 信道设置();
+				channelWindow.MdiParent = this;
+				channelWindow.FormClosed += delegate { ChannelWindowOpen = 0; };
 				// Show runs the window's Load, which blanks number, so the tables are filled after it.
-				frm1.Show();
-				frm1.Init();
+				channelWindow.Show();
+				channelWindow.Init();
 				ReadFile();
-				frm1.信道设置_Activated(sender, e);
-				win = 1;
+				channelWindow.信道设置_Activated(sender, e);
+				ChannelWindowOpen = 1;
 			}
 			else
 			{
-				frm1.Activate();
+				channelWindow.Activate();
 			}
 		}
 
 		private void DTMFToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if (frm3 == null || frm3.IsDisposed)
+			if (dtmfWindow == null || dtmfWindow.IsDisposed)
 			{
-				frm3 = new DTMF();
-				frm3.MdiParent = this;
-				frm3.FormClosed += delegate { win1 = 0; };
+				dtmfWindow = new DTMF();
+				dtmfWindow.MdiParent = this;
+				dtmfWindow.FormClosed += delegate { DtmfWindowOpen = 0; };
 				ReadFile();
-				frm3.Show();
-				frm3.DTMF_Activated(sender, e);
-				win1 = 1;
+				dtmfWindow.Show();
+				dtmfWindow.DTMF_Activated(sender, e);
+				DtmfWindowOpen = 1;
 			}
 			else
 			{
-				frm3.Activate();
+				dtmfWindow.Activate();
 			}
 		}
 

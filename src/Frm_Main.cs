@@ -7,9 +7,9 @@ namespace SetMDIForm
 {
     public partial class Frm_Main : Form
     {
-        private 信道设置 frm1;
-        private DTMF frm3;
-        private 进程显示 frm2;
+        private 信道设置 channelWindow;
+        private DTMF dtmfWindow;
+        private 进程显示 progressWindow;
 
         private int f = 0;
         private int h = 0;
@@ -25,10 +25,10 @@ namespace SetMDIForm
         public static String RWfrequency;
         public static int winform;
         public static int winform1;
-        public static int win,win1;
+        public static int ChannelWindowOpen,DtmfWindowOpen;
         private Boolean GbAtLineMod;
         private Boolean GbTestMod;
-        public int Cs;
+        public int ImportRunning;
         private int jiedian;
         public static double data1;
         private static System.Timers.Timer aTimer1;//声明定时器对象

@@ -487,7 +487,7 @@ namespace SetMDIForm
             this.Controls.Add(this.dataGridView1);
             this.Name = "信道设置";
             this.Text = "信道设置";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.信道设置_Load);
             this.Activated += new System.EventHandler(this.信道设置_Activated);
             this.FormClosing += delegate { this.EndEdit(); };
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LeftSave);

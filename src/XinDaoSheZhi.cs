@@ -63,7 +63,7 @@ namespace SetMDIForm
            
         }
 
-        void Form1_Load(object sender, System.EventArgs e)
+        void 信道设置_Load(object sender, System.EventArgs e)
         {
             dataGridView1.RowHeadersVisible = false;//去掉行标题格
 

@@ -57,7 +57,7 @@ namespace SetMDIForm.Tests
         public static 信道设置 Channels(Frm_Main main)
         {
             Menu(main, "信道设置ToolStripMenuItem");
-            return Get<信道设置>(main, "frm1");
+            return Get<信道设置>(main, "channelWindow");
         }
 
         /// <summary>Raises a control's event through its protected On... method, as a click or a focus change does.</summary>

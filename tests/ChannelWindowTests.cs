@@ -89,7 +89,7 @@ namespace SetMDIForm.Tests
             window.Close();
 
             Assert.StartsWith("0450000000000000", App.Payload(524));
-            Assert.Equal(0, Frm_Main.win);
+            Assert.Equal(0, Frm_Main.ChannelWindowOpen);
         }
 
         [Fact]

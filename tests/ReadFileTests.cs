@@ -45,7 +45,7 @@ namespace SetMDIForm.Tests
 
             App.Menu(main, "信道设置ToolStripMenuItem");
 
-            DataGridView grid = App.Get<DataGridView>(App.Get<信道设置>(main, "frm1"), "dataGridView1");
+            DataGridView grid = App.Get<DataGridView>(App.Get<信道设置>(main, "channelWindow"), "dataGridView1");
             Assert.Equal(new object[] { "1", "438.5000000", "438.5000000", "5", "3", "窄", "低", "100.0", "100.0", "CTCSS", "无", "数模同检" },
                 Values(grid.Rows[0]));
             Assert.Equal(new object[] { "2", "438.5000000", "439.0000000", "0", "0", "中", "高", "D025I", "D025I", "CDCSS", "无", "DMR" },
@@ -84,7 +84,7 @@ namespace SetMDIForm.Tests
                 CultureInfo.CurrentCulture = culture;
             }
 
-            DTMF window = App.Get<DTMF>(main, "frm3");
+            DTMF window = App.Get<DTMF>(main, "dtmfWindow");
             Assert.Equal("123", window.Controls["Data"].Text);
             Assert.Equal("3", window.Controls["DataLength"].Text);
             Assert.Equal("A", window.Controls["FirstAudioFrequency"].Text);
@@ -123,7 +123,7 @@ namespace SetMDIForm.Tests
             Assert.Equal(new object[] { "37", "450.0000000", "449.0000000", "0", "0", "宽", "中", "OFF", "OFF", "CTCSS", "无", "DMR" },
                 Values(grid.Rows[36]));
             Assert.Equal("", grid.Rows[2].Cells[1].Value);
-            DTMF window = App.Get<DTMF>(main, "frm3");
+            DTMF window = App.Get<DTMF>(main, "dtmfWindow");
             Assert.Equal("123", window.Controls["Data"].Text);
             Assert.Equal("A", window.Controls["FirstAudioFrequency"].Text);
             Assert.Equal("B", window.Controls["SecondAudioFrequency"].Text);
