@@ -55,17 +55,6 @@ namespace SetMDIForm
             File.WriteAllText(Frm_Main.GiFilePathName, ReadFileDataPro(fileName), Encoding.Default);
         }
 
-        /// <summary>The character codes of s as two-digit upper-case hex, in order.</summary>
-        public static string StrToAscii(string s)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in s)
-            {
-                sb.Append(((int)c).ToString("X2"));
-            }
-            return sb.ToString();
-        }
-
         /// <summary>
         /// The three hand times of the working file: payload characters 0-11 of line 767.
         /// </summary>

@@ -83,7 +83,7 @@ namespace SetMDIForm
                     t = Frm_Main.WriteDataBuf[714 + y / 2].Substring(21, 2);
                     t = Class1.ConvertString(t, 16, 2);
                     t = Class1.Bu0(t, 8);
-                    t = t.Substring(0, 6) + Class1.Bu0(Class1.ConvertString(val, 10, 2).ToString(), 2);
+                    t = t.Substring(0, 6) + Class1.Bu0(Class1.ConvertString(val, 10, 2), 2);
                     t = Class1.ConvertString(t, 2, 16);
                     // The line is rebuilt as 21 + 2 + 16 = 39 characters, which keeps the odd half
                     // at columns 37-38. Nothing past column 39 is carried over.
@@ -107,7 +107,7 @@ namespace SetMDIForm
                     t = Frm_Main.WriteDataBuf[714 + y / 2].Substring(37, 2);
                     t = Class1.ConvertString(t, 16, 2);
                     t = Class1.Bu0(t, 8);
-                    t = t.Substring(0, 6) + Class1.Bu0(Class1.ConvertString(val, 10, 2).ToString(), 2);
+                    t = t.Substring(0, 6) + Class1.Bu0(Class1.ConvertString(val, 10, 2), 2);
                     t = Class1.ConvertString(t, 2, 16);
                     // Only the first 37 characters are kept before the new byte, so the rebuilt
                     // line ends at column 39.

@@ -29,8 +29,6 @@ namespace SetMDIForm
                 ImportRunning = 1;
                 try
                 {
-                string da = WriteDataBuf[142];
-                da = Class1.StrToAscii(WriteDataBuf[142]);
                 openFileDialog1.Filter = "icf文件(*.icf|*.icf";
                 // With Multiselect on, FileNames holds every chosen file, while FileName holds
                 // only the first one.

@@ -2498,7 +2498,7 @@ string st = null,zl=null;
 			buff = readings.Substring(6,32);
 			binSt = buff.Substring(18,2);
 			binSt = Class1.ConvertString(binSt,16,10);
-			binSt = ((double)(Convert.ToDouble(binSt)/10)).ToString();
+			binSt = (Convert.ToDouble(binSt)/10).ToString();
 			// Only whole values 1-10 get a decimal 0 appended, after the culture's separator as
 			// ToString writes it, so Convert.ToDouble below reads it back. Zero stays "0" and
 			// larger whole values stay bare, so the display format varies outside that range.
@@ -2511,7 +2511,7 @@ string st = null,zl=null;
 			string st7=null,st8=null;
 			// Reverses the division (1.5 × 10 = 15) and converts to hex for comparison with
 			// columns 27-28 of row 765.
-			st7 = ((double)(Convert.ToDouble(binSt)*10)).ToString();
+			st7 = (Convert.ToDouble(binSt)*10).ToString();
 			st7 = Class1.ConvertString(st7,10,16);
 				st8 = WriteDataBuf[765].Substring(27,2);
 				if(st7!=st8)
@@ -2523,7 +2523,7 @@ string st = null,zl=null;
 
 			binSt = buff.Substring(20,2);
 			binSt = Class1.ConvertString(binSt,16,10);
-			binSt = ((double)(Convert.ToDouble(binSt)/10)).ToString();
+			binSt = (Convert.ToDouble(binSt)/10).ToString();
 			if(binSt=="1"||binSt=="2"||binSt=="3"||binSt=="4"||binSt=="5"||binSt=="6"||binSt=="7"||binSt=="8"||binSt=="9"||binSt=="10")
 			{
 					binSt = binSt+System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator+"0";
@@ -2531,7 +2531,7 @@ string st = null,zl=null;
 			DTMF.SecondDuration = binSt;
 			
 	        // Second duration goes to columns 29-30.
-	        st7 = ((double)(Convert.ToDouble(binSt)*10)).ToString();
+	        st7 = (Convert.ToDouble(binSt)*10).ToString();
 			st7 = Class1.ConvertString(st7,10,16);
 				st8 = WriteDataBuf[765].Substring(29,2);
 				if(st7!=st8)
@@ -2543,7 +2543,7 @@ string st = null,zl=null;
 
 			binSt = buff.Substring(22,2);
 			binSt = Class1.ConvertString(binSt,16,10);
-			binSt = ((double)(Convert.ToDouble(binSt)/10)).ToString();
+			binSt = (Convert.ToDouble(binSt)/10).ToString();
 			if(binSt=="1"||binSt=="2"||binSt=="3"||binSt=="4"||binSt=="5"||binSt=="6"||binSt=="7"||binSt=="8"||binSt=="9"||binSt=="10")
 			{
 					binSt = binSt+System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator+"0";
@@ -2551,7 +2551,7 @@ string st = null,zl=null;
 			DTMF.LongDuration = binSt;
 	
 	        // Long duration goes to columns 31-32.
-	        st7 = ((double)(Convert.ToDouble(binSt)*10)).ToString();
+	        st7 = (Convert.ToDouble(binSt)*10).ToString();
 			st7 = Class1.ConvertString(st7,10,16);
 				st8 = WriteDataBuf[765].Substring(31,2);
 				if(st7!=st8)

@@ -26,7 +26,7 @@ namespace SetMDIForm
             // Rate goes into bits 4-5, counting from the left. Example: byte A5 = 10100101 with
             // index 2 gives 1010 10 01 = A9.
             jj = jj.Substring(0, 4)
-                + Class1.Bu0(Class1.ConvertString(this.comboBox2.SelectedIndex.ToString(), 10, 2).ToString(), 2)
+                + Class1.Bu0(Class1.ConvertString(this.comboBox2.SelectedIndex.ToString(), 10, 2), 2)
                 + jj.Substring(6, 2);
             jj = Class1.ConvertString(jj, 2, 16);
             // The rebuilt record is always 25 + 2 + 12 = 39 characters, and any text past char 39
@@ -48,7 +48,7 @@ namespace SetMDIForm
                 // In the shared byte, rate sits in bits 3-4, between power (bits 1-2) and
                 // modulation type (bits 5-7).
                 bb = bb.Substring(0, 3)
-                    + Class1.Bu0(Class1.ConvertString(this.comboBox2.SelectedIndex.ToString(), 10, 2).ToString(), 2)
+                    + Class1.Bu0(Class1.ConvertString(this.comboBox2.SelectedIndex.ToString(), 10, 2), 2)
                     + bb.Substring(5, 3);
                 bb = Class1.ConvertString(bb, 2, 16);
                 bb = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(0, 9) + bb + Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(11, 28);
@@ -61,7 +61,7 @@ namespace SetMDIForm
                 bb = Class1.ConvertString(bb, 16, 2);
                 bb = Class1.Bu0(bb, 8);
                 bb = bb.Substring(0, 3)
-                    + Class1.Bu0(Class1.ConvertString(this.comboBox2.SelectedIndex.ToString(), 10, 2).ToString(), 2)
+                    + Class1.Bu0(Class1.ConvertString(this.comboBox2.SelectedIndex.ToString(), 10, 2), 2)
                     + bb.Substring(5, 3);
                 bb = Class1.ConvertString(bb, 2, 16);
                 Frm_Main.WriteDataBuf[714 + temp2 / 2] = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(0, 25) + bb +
@@ -104,7 +104,7 @@ namespace SetMDIForm
                 // Power takes bits 1-2 of the shared byte. Bit 0 and bits 3-7 are copied back
                 // unchanged.
                 bb = bb.Substring(0, 1)
-                    + Class1.Bu0(Class1.ConvertString(this.comboBox3.SelectedIndex.ToString(), 10, 2).ToString(), 2)
+                    + Class1.Bu0(Class1.ConvertString(this.comboBox3.SelectedIndex.ToString(), 10, 2), 2)
                     + bb.Substring(3, 5);
                 bb = Class1.ConvertString(bb, 2, 16);
                 Frm_Main.WriteDataBuf[714 + temp2 / 2] = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(0, 9) + bb +
@@ -119,7 +119,7 @@ namespace SetMDIForm
                 bb = Class1.ConvertString(bb, 16, 2);
                 bb = Class1.Bu0(bb, 8);
                 bb = bb.Substring(0, 1)
-                    + Class1.Bu0(Class1.ConvertString(this.comboBox3.SelectedIndex.ToString(), 10, 2).ToString(), 2)
+                    + Class1.Bu0(Class1.ConvertString(this.comboBox3.SelectedIndex.ToString(), 10, 2), 2)
                     + bb.Substring(3, 5);
                 bb = Class1.ConvertString(bb, 2, 16);
                 Frm_Main.WriteDataBuf[714 + temp2 / 2] = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(0, 25) + bb +

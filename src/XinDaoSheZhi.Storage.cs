@@ -130,7 +130,7 @@ namespace SetMDIForm
             bandHex = Class1.Bu0(bandHex, 8);
             // The index goes into characters 4-5 of the byte at columns 25-26, so only indexes 0-3
             // fit. Characters 2-3 of this same byte are set later by the transmit digital code.
-            bandHex = bandHex.Substring(0, 4) + Class1.Bu0(Class1.ConvertString(comboBox2.SelectedIndex.ToString(), 10, 2).ToString(), 2) + bandHex.Substring(6, 2);
+            bandHex = bandHex.Substring(0, 4) + Class1.Bu0(Class1.ConvertString(comboBox2.SelectedIndex.ToString(), 10, 2), 2) + bandHex.Substring(6, 2);
             bandHex = Class1.ConvertString(bandHex, 2, 16);
             // 25 + 2 + 12 keeps the row at 39 characters.
             ll[temp2] = Frm_Main.WriteDataBuf[514 + temp2 * 2].Substring(0, 25) + bandHex + Frm_Main.WriteDataBuf[514 + temp2 * 2].Substring(27, 12);
@@ -145,7 +145,7 @@ namespace SetMDIForm
                 modeHex = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(9, 2);
                 modeHex = Class1.ConvertString(modeHex, 16, 2);
                 modeHex = Class1.Bu0(modeHex, 8);
-                modeHex = modeHex.Substring(0, 3) + Class1.Bu0(Class1.ConvertString(comboBox2.SelectedIndex.ToString(), 10, 2).ToString(), 2) + modeHex.Substring(5, 3);
+                modeHex = modeHex.Substring(0, 3) + Class1.Bu0(Class1.ConvertString(comboBox2.SelectedIndex.ToString(), 10, 2), 2) + modeHex.Substring(5, 3);
                 modeHex = Class1.ConvertString(modeHex, 2, 16);
                 Frm_Main.WriteDataBuf[714 + temp2 / 2] = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(0, 9) + modeHex + Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(11, 28);
                 Class1.SaveFileDataPro(Frm_Main.GiFilePathName, Frm_Main.WriteDataBuf);
@@ -157,7 +157,7 @@ namespace SetMDIForm
                 modeHex = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(25, 2);
                 modeHex = Class1.ConvertString(modeHex, 16, 2);
                 modeHex = Class1.Bu0(modeHex, 8);
-                modeHex = modeHex.Substring(0, 3) + Class1.Bu0(Class1.ConvertString(comboBox2.SelectedIndex.ToString(), 10, 2).ToString(), 2) + modeHex.Substring(5, 3);
+                modeHex = modeHex.Substring(0, 3) + Class1.Bu0(Class1.ConvertString(comboBox2.SelectedIndex.ToString(), 10, 2), 2) + modeHex.Substring(5, 3);
                 modeHex = Class1.ConvertString(modeHex, 2, 16);
                 Frm_Main.WriteDataBuf[714 + temp2 / 2] = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(0, 25) + modeHex + Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(27, 12);
                 Class1.SaveFileDataPro(Frm_Main.GiFilePathName, Frm_Main.WriteDataBuf);
@@ -193,7 +193,7 @@ namespace SetMDIForm
                 modeHex = Class1.Bu0(modeHex, 8);
                 // Cell 6 takes characters 1-2 of the shared byte, next to cell 5 in 3-4, so the
                 // two writes don't overlap.
-                modeHex = modeHex.Substring(0, 1) + Class1.Bu0(Class1.ConvertString(comboBox3.SelectedIndex.ToString(), 10, 2).ToString(), 2) + modeHex.Substring(3, 5);
+                modeHex = modeHex.Substring(0, 1) + Class1.Bu0(Class1.ConvertString(comboBox3.SelectedIndex.ToString(), 10, 2), 2) + modeHex.Substring(3, 5);
                 modeHex = Class1.ConvertString(modeHex, 2, 16);
                 Frm_Main.WriteDataBuf[714 + temp2 / 2] = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(0, 9) + modeHex + Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(11, 28);
                 Class1.SaveFileDataPro(Frm_Main.GiFilePathName, Frm_Main.WriteDataBuf);
@@ -206,7 +206,7 @@ namespace SetMDIForm
                 modeHex = modeHex.Substring(25, 2);
                 modeHex = Class1.ConvertString(modeHex, 16, 2);
                 modeHex = Class1.Bu0(modeHex, 8);
-                modeHex = modeHex.Substring(0, 1) + Class1.Bu0(Class1.ConvertString(comboBox3.SelectedIndex.ToString(), 10, 2).ToString(), 2) + modeHex.Substring(3, 5);
+                modeHex = modeHex.Substring(0, 1) + Class1.Bu0(Class1.ConvertString(comboBox3.SelectedIndex.ToString(), 10, 2), 2) + modeHex.Substring(3, 5);
                 modeHex = Class1.ConvertString(modeHex, 2, 16);
                 modeHex = Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(0, 25) + modeHex + Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(27, 12);
                 Frm_Main.WriteDataBuf[714 + temp2 / 2] = modeHex;
