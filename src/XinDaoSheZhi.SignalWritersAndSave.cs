@@ -305,7 +305,7 @@ namespace SetMDIForm
         ///<summary>
         /// 功扩信号赋值
         ///</summary>
-        public void OptionalSigna()
+        public void OptionalSignal()
         {
             // The amplifier signal is a two-bit value, so only indices 0 to 3 fit. It goes into
             // the low two bits of the byte at characters 7 to 8 of line 515+temp2*2, and is copied
