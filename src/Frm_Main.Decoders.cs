@@ -36,7 +36,7 @@ namespace SetMDIForm
             if (Int32.Parse(m) < 3)
             {
                 //如果小于3那么直接讲值保存到临时数组
-                信道设置.mm[7 + y * 9] = Int32.Parse(m);
+                信道设置.ListIndexes[7 + y * 9] = Int32.Parse(m);
             }
             else
             {
@@ -44,7 +44,7 @@ namespace SetMDIForm
                 m = "0";
                 // A two-bit value of 3 also falls back to 0, so only 0-2 reach the array and the
                 // file.
-                信道设置.mm[7 + y * 9] = Int32.Parse(m);
+                信道设置.ListIndexes[7 + y * 9] = Int32.Parse(m);
             }
             //检测EXCEL表格中双守中断电平是否与该值一致，如果不一致那么把该值写回
             mm4 = Frm_Main.WriteDataBuf[515 + y * 2].Substring(7, 2);
@@ -129,12 +129,12 @@ namespace SetMDIForm
                 t = Class1.ConvertString(t, 2, 10);
                 if (Int32.Parse(t) < 3)
                 {
-                    信道设置.mm[8 + y * 9] = Int32.Parse(t);
+                    信道设置.ListIndexes[8 + y * 9] = Int32.Parse(t);
                 }
                 else
                 {
                     t = "0";
-                    信道设置.mm[8 + y * 9] = Int32.Parse(t);
+                    信道设置.ListIndexes[8 + y * 9] = Int32.Parse(t);
                 }
 
                 // The line is read again here, not reused from the dual-watch step above. That
@@ -166,12 +166,12 @@ namespace SetMDIForm
                 t = Class1.ConvertString(t, 2, 10);
                 if (Int32.Parse(t) < 3)
                 {
-                    信道设置.mm[8 + y * 9] = Int32.Parse(t);
+                    信道设置.ListIndexes[8 + y * 9] = Int32.Parse(t);
                 }
                 else
                 {
                     t = "0";
-                    信道设置.mm[8 + y * 9] = Int32.Parse(t);
+                    信道设置.ListIndexes[8 + y * 9] = Int32.Parse(t);
                 }
 
                 mm5 = Frm_Main.WriteDataBuf[714 + y / 2];
@@ -229,12 +229,12 @@ namespace SetMDIForm
                     //判断模拟信道值是否大于50
                     if (Int32.Parse(m) < 51)
                     {
-                        信道设置.mm[4 + y * 9] = Int32.Parse(m);
+                        信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m);
                     }
                     else
                     {
                         m = "0";
-                        信道设置.mm[4 + y * 9] = Int32.Parse(m);
+                        信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m);
                     }
                     mm2 = Frm_Main.WriteDataBuf[714 + y / 2].Substring(11, 2);
                     mm2 = Class1.ConvertString(mm2, 16, 2);
@@ -270,12 +270,12 @@ namespace SetMDIForm
                                 // group maps 0-82 to 51-133 and the second maps 0-82 to 134-216.
                                 // For example, a byte whose top bit is 1 and low bits are 10 gives
                                 // 10 + 51 + 83 = 144.
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51;
                             }
                             else
                             {
                                 m = "0";
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51;
                             }
                             mm3 = Frm_Main.WriteDataBuf[714 + y / 2];
                             mm3 = mm3.Substring(13, 2);
@@ -305,12 +305,12 @@ namespace SetMDIForm
                             m = Class1.ConvertString(m, 2, 10);
                             if (Int32.Parse(m) < 83)
                             {
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51 + 83;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51 + 83;
                             }
                             else
                             {
                                 m = "0";
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51 + 83;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51 + 83;
                             }
                             mm3 = Frm_Main.WriteDataBuf[714 + y / 2];
                             mm3 = mm3.Substring(13, 2);
@@ -338,12 +338,12 @@ namespace SetMDIForm
                             m = Class1.ConvertString(m, 2, 10);
                             if (Int32.Parse(m) < 83)
                             {
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51;
                             }
                             else
                             {
                                 m = "0";
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51;
                             }
                             mm3 = Frm_Main.WriteDataBuf[714 + y / 2];
                             mm3 = mm3.Substring(13, 2);
@@ -368,12 +368,12 @@ namespace SetMDIForm
                             m = Class1.ConvertString(m, 2, 10);
                             if (Int32.Parse(m) < 83)
                             {
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51 + 83;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51 + 83;
                             }
                             else
                             {
                                 m = "0";
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51 + 83;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51 + 83;
                             }
                             mm3 = Frm_Main.WriteDataBuf[714 + y / 2];
                             mm3 = mm3.Substring(13, 2);
@@ -429,12 +429,12 @@ namespace SetMDIForm
                     //判断模拟信道值是否大于50
                     if (Int32.Parse(m) < 51)
                     {
-                        信道设置.mm[4 + y * 9] = Int32.Parse(m);
+                        信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m);
                     }
                     else
                     {
                         m = "0";
-                        信道设置.mm[4 + y * 9] = Int32.Parse(m);
+                        信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m);
                     }
                     mm2 = Frm_Main.WriteDataBuf[714 + y / 2].Substring(27, 2);
                     mm2 = Class1.ConvertString(mm2, 16, 2);
@@ -464,12 +464,12 @@ namespace SetMDIForm
                             m = Class1.ConvertString(m, 2, 10);
                             if (Int32.Parse(m) < 83)
                             {
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51;
                             }
                             else
                             {
                                 m = "0";
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51;
                             }
                             mm3 = Frm_Main.WriteDataBuf[714 + y / 2];
                             mm3 = mm3.Substring(29, 2);
@@ -495,12 +495,12 @@ namespace SetMDIForm
                             m = Class1.ConvertString(m, 2, 10);
                             if (Int32.Parse(m) < 83)
                             {
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51 + 83;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51 + 83;
                             }
                             else
                             {
                                 m = "0";
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51 + 83;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51 + 83;
                             }
                             mm3 = Frm_Main.WriteDataBuf[714 + y / 2];
                             mm3 = mm3.Substring(29, 2);
@@ -528,12 +528,12 @@ namespace SetMDIForm
                             m = Class1.ConvertString(m, 2, 10);
                             if (Int32.Parse(m) < 83)
                             {
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51;
                             }
                             else
                             {
                                 m = "0";
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51;
                             }
                             mm3 = Frm_Main.WriteDataBuf[714 + y / 2];
                             mm3 = mm3.Substring(29, 2);
@@ -558,12 +558,12 @@ namespace SetMDIForm
                             m = Class1.ConvertString(m, 2, 10);
                             if (Int32.Parse(m) < 83)
                             {
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51 + 83;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51 + 83;
                             }
                             else
                             {
                                 m = "0";
-                                信道设置.mm[4 + y * 9] = Int32.Parse(m) + 51 + 83;
+                                信道设置.ListIndexes[4 + y * 9] = Int32.Parse(m) + 51 + 83;
                             }
                             mm3 = Frm_Main.WriteDataBuf[714 + y / 2];
                             mm3 = mm3.Substring(29, 2);
@@ -617,12 +617,12 @@ namespace SetMDIForm
                     m = Class1.ConvertString(m, 2, 10);
                     if (Int32.Parse(m) < 51)
                     {
-                        信道设置.mm[5 + y * 9] = Int32.Parse(m);
+                        信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m);
                     }
                     else
                     {
                         m = "0";
-                        信道设置.mm[5 + y * 9] = Int32.Parse(m);
+                        信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m);
                     }
                     mm4 = WriteDataBuf[714 + y / 2];
                     mm4 = mm4.Substring(15, 2);
@@ -654,12 +654,12 @@ namespace SetMDIForm
                         m = Class1.ConvertString(m, 2, 10);
                         if (Int32.Parse(m) < 83)
                         {
-                            信道设置.mm[5 + y * 9] = Int32.Parse(m) + 51;
+                            信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m) + 51;
                         }
                         else
                         {
                             m = "0";
-                            信道设置.mm[5 + y * 9] = Int32.Parse(m) + 51;
+                            信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m) + 51;
                         }
                         mm5 = WriteDataBuf[714 + y / 2];
                         mm5 = mm5.Substring(17, 2);
@@ -685,12 +685,12 @@ namespace SetMDIForm
                         m = Class1.ConvertString(m, 2, 10);
                         if (Int32.Parse(m) < 83)
                         {
-                            信道设置.mm[5 + y * 9] = Int32.Parse(m) + 51 + 83;
+                            信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m) + 51 + 83;
                         }
                         else
                         {
                             m = "0";
-                            信道设置.mm[5 + y * 9] = Int32.Parse(m) + 51 + 83;
+                            信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m) + 51 + 83;
                         }
                         mm5 = WriteDataBuf[714 + y / 2];
                         mm5 = mm5.Substring(17, 2);
@@ -739,12 +739,12 @@ namespace SetMDIForm
                     m = Class1.ConvertString(m, 2, 10);
                     if (Int32.Parse(m) < 51)
                     {
-                        信道设置.mm[5 + y * 9] = Int32.Parse(m);
+                        信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m);
                     }
                     else
                     {
                         m = "0";
-                        信道设置.mm[5 + y * 9] = Int32.Parse(m);
+                        信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m);
                     }
                     mm4 = WriteDataBuf[714 + y / 2];
                     mm4 = mm4.Substring(31, 2);
@@ -772,12 +772,12 @@ namespace SetMDIForm
                         m = Class1.ConvertString(m, 2, 10);
                         if (Int32.Parse(m) < 83)
                         {
-                            信道设置.mm[5 + y * 9] = Int32.Parse(m) + 51;
+                            信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m) + 51;
                         }
                         else
                         {
                             m = "0";
-                            信道设置.mm[5 + y * 9] = Int32.Parse(m) + 51;
+                            信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m) + 51;
                         }
                         mm5 = WriteDataBuf[714 + y / 2];
                         mm5 = mm5.Substring(33, 2);
@@ -803,12 +803,12 @@ namespace SetMDIForm
                         m = Class1.ConvertString(m, 2, 10);
                         if (Int32.Parse(m) < 83)
                         {
-                            信道设置.mm[5 + y * 9] = Int32.Parse(m) + 51 + 83;
+                            信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m) + 51 + 83;
                         }
                         else
                         {
                             m = "0";
-                            信道设置.mm[5 + y * 9] = Int32.Parse(m) + 51 + 83;
+                            信道设置.ListIndexes[5 + y * 9] = Int32.Parse(m) + 51 + 83;
                         }
                         mm5 = WriteDataBuf[714 + y / 2];
                         mm5 = mm5.Substring(33, 2);
@@ -874,8 +874,8 @@ namespace SetMDIForm
             信道设置.number2[2 * y] = 1;
             信道设置.number2[2 * y + 1] = 2;
             // Rate (k = 0, byte 18-19) and power (k = 1, byte 20-21) sit in bits 4-5 and go to
-            // mm slots 2 and 3. Each list has three entries, so 3 falls back to 0 and the file's
-            // byte, at columns 25-26 or 27-28 of line 514 + 2y, gets 0 written back.
+            // ListIndexes slots 2 and 3. Each list has three entries, so 3 falls back to 0 and the
+            // file's byte, at columns 25-26 or 27-28 of line 514 + 2y, gets 0 written back.
             for (int k = 0; k < 2; k++)
             {
                 m = Class1.ConvertString(ll.Substring(18 + 2 * k, 2), 16, 2);
@@ -892,7 +892,7 @@ namespace SetMDIForm
                     WriteDataBuf[514 + y * 2] = WriteDataBuf[514 + y * 2].Substring(0, 25 + 2 * k) + t + WriteDataBuf[514 + y * 2].Substring(27 + 2 * k);
                     Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                 }
-                信道设置.mm[2 + k + y * 9] = Int32.Parse(m);
+                信道设置.ListIndexes[2 + k + y * 9] = Int32.Parse(m);
             }
         }
         //发射接收亚音编码和信号类型
@@ -909,8 +909,8 @@ namespace SetMDIForm
             // lists hold 0-15, so every value fits.
             m = Class1.ConvertString(ll.Substring(o, 2), 16, 2);
             m = Class1.Bu0(m, 8);
-            信道设置.mm[0 + y * 9] = Int32.Parse(Class1.ConvertString(m.Substring(0, 4), 2, 10));
-            信道设置.mm[1 + y * 9] = Int32.Parse(Class1.ConvertString(m.Substring(4, 4), 2, 10));
+            信道设置.ListIndexes[0 + y * 9] = Int32.Parse(Class1.ConvertString(m.Substring(0, 4), 2, 10));
+            信道设置.ListIndexes[1 + y * 9] = Int32.Parse(Class1.ConvertString(m.Substring(4, 4), 2, 10));
             // Low three bits of the next byte: the signal type (comboBox6), whose list has five
             // entries. 5-7 fall back to 0, written back to columns 9-10 (odd 25-26).
             m = Class1.ConvertString(ll.Substring(2 + o, 2), 16, 2);
@@ -927,7 +927,7 @@ namespace SetMDIForm
                 WriteDataBuf[714 + y / 2] = WriteDataBuf[714 + y / 2].Substring(0, 9 + o) + t + WriteDataBuf[714 + y / 2].Substring(11 + o);
                 Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
             }
-            信道设置.mm[6 + y * 9] = Int32.Parse(m);
+            信道设置.ListIndexes[6 + y * 9] = Int32.Parse(m);
         }
         //频率范围
         public void Frequencyrange()

@@ -7,7 +7,7 @@ namespace SetMDIForm
     {
 		public void Decoding()
 		{
-			mm[temp2*9+4] = comboBox4.SelectedIndex;
+			ListIndexes[temp2*9+4] = comboBox4.SelectedIndex;
 			string cs=null;
 			string cs1=null;
 			string cs2=null;

@@ -9,9 +9,9 @@ namespace SetMDIForm
 
         public void Interval()
         {
-            // mm keeps nine slots per channel: 0 transmit code, 1 receive code, 2 rate, 3 power, 6
-            // modulation type.
-            mm[temp2 * 9 + 2] = comboBox2.SelectedIndex;
+            // ListIndexes keeps nine slots per channel: 0 transmit code, 1 receive code, 2 rate,
+            // 3 power, 6 modulation type.
+            ListIndexes[temp2 * 9 + 2] = comboBox2.SelectedIndex;
             string bb = null;
             string jj = null;
             // The file is read fresh first, so values already saved by the other setters are kept.
@@ -75,7 +75,7 @@ namespace SetMDIForm
 
         public void Power()
         {
-            mm[temp2 * 9 + 3] = comboBox3.SelectedIndex;
+            ListIndexes[temp2 * 9 + 3] = comboBox3.SelectedIndex;
             string bb = null;
             string jj = null;
             string t = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
@@ -133,7 +133,7 @@ namespace SetMDIForm
         //发射亚音编码设置
         public void SendColorCode()
         {
-            mm[temp2 * 9] = comboBox1.SelectedIndex;
+            ListIndexes[temp2 * 9] = comboBox1.SelectedIndex;
             string bb = null;
             string t = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = t.Split('\r');
@@ -173,7 +173,7 @@ namespace SetMDIForm
 
         public void ReceiveColorCode()
         {
-            mm[temp2 * 9 + 1] = comboBox7.SelectedIndex;
+            ListIndexes[temp2 * 9 + 1] = comboBox7.SelectedIndex;
             string bb = null;
             string t = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = t.Split('\r');
@@ -211,7 +211,7 @@ namespace SetMDIForm
 
         public void FMModelType()
         {
-            mm[temp2 * 9 + 6] = comboBox6.SelectedIndex;
+            ListIndexes[temp2 * 9 + 6] = comboBox6.SelectedIndex;
             string bb = null;
             string t = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = t.Split('\r');

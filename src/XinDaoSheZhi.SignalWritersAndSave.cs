@@ -12,11 +12,11 @@ namespace SetMDIForm
         ///</summary>
         public void Coding()
         {
-            // Each grid row owns nine slots in mm, from mm[temp2*9] to mm[temp2*9+8]. Slot 5 is
-            // this code, slot 7 the amplifier signal and slot 8 the simulation standard. The file
-            // is saved after each field edit, so each step below works on what the previous save
-            // left.
-            mm[temp2 * 9 + 5] = comboBox5.SelectedIndex;//保存CTC值
+            // Each grid row owns nine slots in ListIndexes, from ListIndexes[temp2*9] to
+            // ListIndexes[temp2*9+8]. Slot 5 is this code, slot 7 the amplifier signal and slot 8
+            // the simulation standard. The file is saved after each field edit, so each step below
+            // works on what the previous save left.
+            ListIndexes[temp2 * 9 + 5] = comboBox5.SelectedIndex;//保存CTC值
             string L = null;
             string G = null;
             string D = null;
@@ -310,7 +310,7 @@ namespace SetMDIForm
             // The amplifier signal is a two-bit value, so only indices 0 to 3 fit. It goes into
             // the low two bits of the byte at characters 7 to 8 of line 515+temp2*2, and is copied
             // into this row's half of the shared line.
-            mm[temp2 * 9 + 7] = comboBox8.SelectedIndex;//保存功扩信号值
+            ListIndexes[temp2 * 9 + 7] = comboBox8.SelectedIndex;//保存功扩信号值
             string v = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = v.Split('\r');
             string L = null;
@@ -359,7 +359,7 @@ namespace SetMDIForm
             // The simulation standard goes into bits 3 and 2 of the same byte that holds the
             // amplifier signal, keeping bits 7 to 4 and 1 to 0. For example, index 2 turns "C1"
             // (11000001) into "C9" (11001001).
-            mm[temp2 * 9 + 8] = comboBox9.SelectedIndex;//保存数字仿真标准
+            ListIndexes[temp2 * 9 + 8] = comboBox9.SelectedIndex;//保存数字仿真标准
             string G = null;
             string v = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = v.Split('\r');

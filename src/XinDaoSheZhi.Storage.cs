@@ -121,7 +121,7 @@ namespace SetMDIForm
             // The slot is temp2 * 9 plus a number per cell: cell 4 uses 0, cell 3 uses 1, cell 5
             // uses 2, cell 6 uses 3, cell 7 uses 4, cell 8 uses 5, cell 9 uses 6, cell 10 uses 7
             // and cell 11 uses 8.
-            mm[temp2 * 9 + 2] = comboBox2.SelectedIndex;
+            ListIndexes[temp2 * 9 + 2] = comboBox2.SelectedIndex;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
             bandHex = Frm_Main.WriteDataBuf[514 + temp2 * 2];
@@ -168,7 +168,7 @@ namespace SetMDIForm
 
 
             comboBox3.Text = dataGridView1.Rows[temp2].Cells[6].Value.ToString();
-            mm[temp2 * 9 + 3] = comboBox3.SelectedIndex;
+            ListIndexes[temp2 * 9 + 3] = comboBox3.SelectedIndex;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
             flagsHex = Frm_Main.WriteDataBuf[514 + temp2 * 2];
@@ -217,7 +217,7 @@ namespace SetMDIForm
             // Cells 4 and 3 share one byte at columns 7-8 (odd 23-24). Cell 4 takes the high four
             // characters and cell 3 the low four, so each index must be 0-15.
             comboBox1.Text = dataGridView1.Rows[temp2].Cells[4].Value.ToString();
-            mm[temp2 * 9] = comboBox1.SelectedIndex;
+            ListIndexes[temp2 * 9] = comboBox1.SelectedIndex;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
 
@@ -250,7 +250,7 @@ namespace SetMDIForm
             }
 
             comboBox7.Text = dataGridView1.Rows[temp2].Cells[3].Value.ToString();
-            mm[temp2 * 9 + 1] = comboBox7.SelectedIndex;
+            ListIndexes[temp2 * 9 + 1] = comboBox7.SelectedIndex;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
 
@@ -287,7 +287,7 @@ namespace SetMDIForm
             // the 83 digital codes with text ending "N". Indexes 134 and up are the same 83 codes
             // with text ending "I".
             comboBox4.Text = dataGridView1.Rows[temp2].Cells[7].Value.ToString();
-            mm[temp2 * 9 + 4] = comboBox4.SelectedIndex;
+            ListIndexes[temp2 * 9 + 4] = comboBox4.SelectedIndex;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
 
@@ -735,7 +735,7 @@ namespace SetMDIForm
 
 
             comboBox5.Text = dataGridView1.Rows[temp2].Cells[8].Value.ToString();
-            mm[temp2 * 9 + 5] = comboBox5.SelectedIndex;
+            ListIndexes[temp2 * 9 + 5] = comboBox5.SelectedIndex;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
 
@@ -1054,7 +1054,7 @@ namespace SetMDIForm
             // channel row, 515 + 2n. It also goes in the low two of the shared-row byte at 21-22
             // (odd 37-38). Only indexes 0-3 fit.
             comboBox8.Text = dataGridView1.Rows[temp2].Cells[10].Value.ToString();
-            mm[temp2 * 9 + 7] = comboBox8.SelectedIndex;
+            ListIndexes[temp2 * 9 + 7] = comboBox8.SelectedIndex;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
 
@@ -1106,7 +1106,7 @@ namespace SetMDIForm
 
             // Cell 9 goes in the low three characters of the shared mode byte. Indexes 0-7 fit.
             comboBox6.Text = dataGridView1.Rows[temp2].Cells[9].Value.ToString();
-            mm[temp2 * 9 + 6] = comboBox6.SelectedIndex;
+            ListIndexes[temp2 * 9 + 6] = comboBox6.SelectedIndex;
             modeHex = null;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
@@ -1140,7 +1140,7 @@ namespace SetMDIForm
             // Cells 3 and 4 are written again to the same positions as earlier, from grid values
             // read again. With unchanged grid values the bytes come out the same.
             comboBox7.Text = dataGridView1.Rows[temp2].Cells[3].Value.ToString();
-            mm[temp2 * 9 + 1] = comboBox7.SelectedIndex;
+            ListIndexes[temp2 * 9 + 1] = comboBox7.SelectedIndex;
             powerHex = null;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
@@ -1171,7 +1171,7 @@ namespace SetMDIForm
             }
 
             comboBox1.Text = dataGridView1.Rows[temp2].Cells[4].Value.ToString();
-            mm[temp2 * 9] = comboBox1.SelectedIndex;
+            ListIndexes[temp2 * 9] = comboBox1.SelectedIndex;
             powerHex = null;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');
@@ -1204,7 +1204,7 @@ namespace SetMDIForm
             // Cell 11 goes in characters 4-5 of the byte at columns 21-22 (odd 37-38), next to
             // cell 10 in 6-7. Only indexes 0-3 fit.
             comboBox9.Text = dataGridView1.Rows[temp2].Cells[11].Value.ToString();
-            mm[temp2 * 9 + 8] = comboBox9.SelectedIndex;
+            ListIndexes[temp2 * 9 + 8] = comboBox9.SelectedIndex;
             extraHex = null;
             fileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = fileText.Split('\r');

@@ -19,9 +19,10 @@ namespace SetMDIForm
         public int[] number3 = new int[12];
         public int[] number4 = new int[17];
         /// <summary>
-        /// Nine list indexes a channel, mm[9y] to mm[9y + 8]: cells 4, 3, 5, 6, 7, 8, 9, 10, 11.
+        /// Nine list indexes a channel, ListIndexes[9y] to ListIndexes[9y + 8]: cells 4, 3, 5, 6, 7,
+        /// 8, 9, 10, 11.
         /// </summary>
-        public static int[] mm = new int[1500];
+        public static int[] ListIndexes = new int[1500];
         /// <summary>"0" for a channel in use, "1" for a free one.</summary>
         public static string[] falg = new string[100];
         public static int[] BZ = new int[100];
@@ -52,7 +53,7 @@ namespace SetMDIForm
             i = 0;
             for (; i < 1500; i++)
             {
-                mm[i] = 0;
+                ListIndexes[i] = 0;
             }
 
             i = 0;
@@ -74,20 +75,21 @@ namespace SetMDIForm
             number1[1] = 0;
             number2[0] = 1;
             number2[1] = 2;
-            mm[0] = 15;
-            mm[1] = 15;
-            mm[4] = 39;
-            mm[5] = 39;
-            mm[6] = 1;
-            mm[8] = 2;
-            mm[2] = 2;
+            ListIndexes[0] = 15;
+            ListIndexes[1] = 15;
+            ListIndexes[4] = 39;
+            ListIndexes[5] = 39;
+            ListIndexes[6] = 1;
+            ListIndexes[8] = 2;
+            ListIndexes[2] = 2;
             BZ[0] = 1;
             falg[0] = "0";
         }
 
         /// <summary>
         /// Fills the 100 rows from the tables: channel number in cell 0, and for a channel in use
-        /// its frequencies and the list texts at its mm indexes. Every other cell gets "", never null.
+        /// its frequencies and the list texts at its ListIndexes entries. Every other cell gets "",
+        /// never null.
         /// </summary>
         public void 信道设置_Activated(object sender, System.EventArgs e)
         {
@@ -107,7 +109,7 @@ namespace SetMDIForm
                     row.Cells[2].Value = number[2 * y + 1];
                     for (int c = 0; c < 9; c++)
                     {
-                        row.Cells[c + 3].Value = lists[c].Items[mm[9 * y + slots[c]]].ToString();
+                        row.Cells[c + 3].Value = lists[c].Items[ListIndexes[9 * y + slots[c]]].ToString();
                     }
                 }
                 gl[y] = 1;
