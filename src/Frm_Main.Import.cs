@@ -62,7 +62,7 @@ namespace SetMDIForm
                                 信道设置.number1[i] = 0;
                                 信道设置.number2[i] = 0;
                                 信道设置.BZ[i] = 0;
-                                信道设置.falg[i] = "1";
+                                信道设置.ChannelFree[i] = "1";
                             }
                         }
 
@@ -132,8 +132,8 @@ namespace SetMDIForm
                         for (int c = 0; c < 8; c++)
                         {
                             RChar = FPN.Substring(c, 1);
-                            // A set bit skips the channel completely. Its falg keeps its previous
-                            // value, and none of its record lines are read.
+                            // A set bit skips the channel completely. Its ChannelFree keeps its
+                            // previous value, and none of its record lines are read.
                             if (RChar == "0")
                             {
                                 switch (c)
@@ -143,11 +143,11 @@ namespace SetMDIForm
                                     case 7:
                                         if (RChar == "0")
                                         {
-                                            // y and falg[y] are set before any helper runs. The
+                                            // y and ChannelFree[y] are set before any helper runs. The
                                             // helpers receive only the payload string, so y must
                                             // already name this channel.
                                             y = 0;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             // Channel records occupy Rfile[511] to [710], two
                                             // entries per channel: entry 511 + 2y goes to
                                             // ChuliFile and entry 512 + 2y goes to ChuliFile2. For
@@ -179,7 +179,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 1;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[513];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -200,7 +200,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 2;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[515];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -221,7 +221,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 3;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[517];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -242,7 +242,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 4;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[519];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -263,7 +263,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 5;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[521];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -284,7 +284,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 6;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[523];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -305,7 +305,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 7;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[525];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -345,7 +345,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 8;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[527];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -366,7 +366,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 9;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[529];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -387,7 +387,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 10;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[531];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -408,7 +408,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 11;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[533];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -429,7 +429,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 12;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[535];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -450,7 +450,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 13;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[537];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -471,7 +471,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 14;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[539];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -492,7 +492,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 15;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[541];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -531,7 +531,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 16;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[543];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -552,7 +552,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 17;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[545];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -573,7 +573,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 18;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[547];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -594,7 +594,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 19;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[549];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -615,7 +615,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 20;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[551];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -636,7 +636,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 21;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[553];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -657,7 +657,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 22;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[555];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -678,7 +678,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 23;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[557];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -716,7 +716,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 24;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[559];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -737,7 +737,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 25;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[561];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -758,7 +758,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 26;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[563];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -779,7 +779,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 27;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[565];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -800,7 +800,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 28;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[567];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -821,7 +821,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 29;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[569];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -842,7 +842,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 30;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[571];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -863,7 +863,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 31;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[573];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -901,7 +901,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 32;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[575];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -922,7 +922,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 33;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[577];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -943,7 +943,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 34;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[579];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -964,7 +964,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 35;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[581];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -985,7 +985,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 36;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[583];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1006,7 +1006,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 37;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[585];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1027,7 +1027,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 38;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[587];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1048,7 +1048,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 39;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[589];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1086,7 +1086,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 40;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[591];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1107,7 +1107,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 41;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[593];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1128,7 +1128,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 42;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[595];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1149,7 +1149,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 43;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[597];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1170,7 +1170,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 44;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[599];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1191,7 +1191,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 45;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[601];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1212,7 +1212,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 46;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[603];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1233,7 +1233,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 47;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[605];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1271,7 +1271,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 48;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[607];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1292,7 +1292,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 49;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[609];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1313,7 +1313,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 50;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[611];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1334,7 +1334,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 51;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[613];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1355,7 +1355,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 52;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[615];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1376,7 +1376,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 53;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[617];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1397,7 +1397,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 54;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[619];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1418,7 +1418,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 55;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[621];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1456,7 +1456,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 56;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[623];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1477,7 +1477,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 57;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[625];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1498,7 +1498,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 58;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[627];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1519,7 +1519,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 59;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[629];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1540,7 +1540,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 60;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[631];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1561,7 +1561,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 61;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[633];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1582,7 +1582,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 62;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[635];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1603,7 +1603,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 63;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[637];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1641,7 +1641,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 64;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[639];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1662,7 +1662,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 65;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[641];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1683,7 +1683,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 66;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[643];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1704,7 +1704,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 67;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[645];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1725,7 +1725,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 68;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[647];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1746,7 +1746,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 69;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[649];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1767,7 +1767,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 70;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[651];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1788,7 +1788,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 71;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[653];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1826,7 +1826,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 72;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[655];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1847,7 +1847,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 73;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[657];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1868,7 +1868,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 74;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[659];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1889,7 +1889,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 75;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[661];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1910,7 +1910,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 76;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[663];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1931,7 +1931,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 77;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[665];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1952,7 +1952,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 78;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[667];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -1973,7 +1973,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 79;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[669];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2011,7 +2011,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 80;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[671];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2032,7 +2032,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 81;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[673];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2053,7 +2053,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 82;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[675];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2074,7 +2074,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 83;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[677];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2095,7 +2095,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 84;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[679];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2116,7 +2116,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 85;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[681];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2137,7 +2137,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 86;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[683];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2158,7 +2158,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 87;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[685];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2196,7 +2196,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 88;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[687];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2217,7 +2217,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 89;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[689];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2238,7 +2238,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 90;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[691];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2259,7 +2259,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 91;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[693];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2280,7 +2280,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 92;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[695];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2301,7 +2301,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 93;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[697];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2322,7 +2322,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 94;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[699];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2343,7 +2343,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 95;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[701];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2384,7 +2384,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 96;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[703];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2405,7 +2405,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 97;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[705];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2426,7 +2426,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 98;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[707];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);
@@ -2448,7 +2448,7 @@ namespace SetMDIForm
                                         if (RChar == "0")
                                         {
                                             y = 99;
-                                            信道设置.falg[y] = "0";
+                                            信道设置.ChannelFree[y] = "0";
                                             RReadString = Rfile[709];
                                             tail1 = RReadString.Substring(6, 32);
                                             ChuliFile(tail1);

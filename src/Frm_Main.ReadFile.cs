@@ -72,8 +72,8 @@ namespace SetMDIForm
 			st1 = Class1.ConvertString(st1,16,2);
 			st1 = Class1.Bu0(st1,8);
 			
-			// Only characters equal to "0" select a channel. A "1" skips it and leaves its falg
-			// entry with whatever value it held before this method ran.
+			// Only characters equal to "0" select a channel. A "1" skips it and leaves its
+			// ChannelFree entry with whatever value it held before this method ran.
 			for(int i=0;i<8;i++)
 			{
 				binSt = st1.Substring(i,1);
@@ -93,7 +93,7 @@ namespace SetMDIForm
 						y=0;
 						// The decoding calls get only the row text, with no channel argument, so y
 						// is assigned first and holds this channel's index while they run.
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[511];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -113,7 +113,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=1;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[513];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -132,7 +132,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=2;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[515];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -151,7 +151,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=3;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[517];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -170,7 +170,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=4;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[519];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -189,7 +189,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=5;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[521];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -208,7 +208,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=6;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[523];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -227,7 +227,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=7;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[525];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -261,7 +261,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=8;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[527];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -280,7 +280,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=9;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[529];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -299,7 +299,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=10;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[531];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -318,7 +318,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=11;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[533];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -337,7 +337,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=12;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[535];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -356,7 +356,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=13;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[537];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -375,7 +375,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=14;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[539];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -394,7 +394,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=15;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[541];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -427,7 +427,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=16;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[543];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -446,7 +446,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=17;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[545];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -465,7 +465,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=18;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[547];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -484,7 +484,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=19;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[549];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -503,7 +503,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=20;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[551];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -522,7 +522,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=21;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[553];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -541,7 +541,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=22;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[555];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -560,7 +560,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=23;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[557];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -594,7 +594,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=24;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[559];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -613,7 +613,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=25;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[561];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -632,7 +632,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=26;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[563];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -651,7 +651,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=27;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[565];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -670,7 +670,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=28;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[567];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -689,7 +689,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=29;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[569];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -708,7 +708,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=30;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						
 						readings = Rfile[571];
 						buff = readings.Substring(6,32);
@@ -728,7 +728,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=31;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[573];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -762,7 +762,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=32;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[575];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -781,7 +781,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=33;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[577];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -800,7 +800,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=34;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[579];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -820,7 +820,7 @@ namespace SetMDIForm
 					{
 						
 						y=35;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[581];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -839,7 +839,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=36;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[583];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -858,7 +858,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=37;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[585];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -877,7 +877,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=38;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[587];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -896,7 +896,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=39;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[589];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -930,7 +930,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=40;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[591];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -949,7 +949,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=41;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[593];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -968,7 +968,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=42;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[595];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -987,7 +987,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=43;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[597];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1006,7 +1006,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=44;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[599];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1025,7 +1025,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=45;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[601];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1044,7 +1044,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=46;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[603];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1063,7 +1063,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=47;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[605];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1098,7 +1098,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=48;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[607];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1117,7 +1117,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=49;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[609];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1136,7 +1136,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=50;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[611];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1155,7 +1155,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=51;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[613];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1174,7 +1174,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=52;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[615];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1193,7 +1193,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=53;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[617];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1212,7 +1212,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=54;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[619];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1231,7 +1231,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=55;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[621];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1265,7 +1265,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=56;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[623];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1284,7 +1284,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=57;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[625];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1303,7 +1303,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=58;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[627];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1322,7 +1322,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=59;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[629];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1341,7 +1341,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=60;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[631];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1360,7 +1360,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=61;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[633];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1379,7 +1379,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=62;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[635];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1398,7 +1398,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=63;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[637];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1431,7 +1431,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=64;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[639];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1450,7 +1450,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=65;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[641];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1469,7 +1469,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=66;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[643];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1488,7 +1488,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=67;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[645];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1507,7 +1507,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=68;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[647];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1526,7 +1526,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=69;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[649];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1545,7 +1545,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=70;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[651];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1564,7 +1564,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=71;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[653];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1598,7 +1598,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=72;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[655];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1617,7 +1617,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=73;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[657];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1636,7 +1636,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=74;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[659];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1655,7 +1655,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=75;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[661];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1674,7 +1674,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=76;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[663];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1693,7 +1693,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=77;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[665];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1712,7 +1712,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=78;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[667];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1731,7 +1731,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=79;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[669];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1765,7 +1765,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=80;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[671];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1784,7 +1784,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=81;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[673];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1803,7 +1803,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=82;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[675];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1822,7 +1822,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=83;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[677];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1841,7 +1841,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=84;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[679];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1860,7 +1860,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=85;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[681];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1879,7 +1879,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=86;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[683];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1898,7 +1898,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=87;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[685];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1933,7 +1933,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=88;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[687];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1952,7 +1952,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=89;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[689];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1971,7 +1971,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=90;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[691];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -1990,7 +1990,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=91;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[693];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -2009,7 +2009,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=92;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[695];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -2028,7 +2028,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=93;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[697];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -2047,7 +2047,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=94;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[699];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -2066,7 +2066,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=95;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[701];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -2101,7 +2101,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=96;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[703];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -2120,7 +2120,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=97;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[705];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -2139,7 +2139,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=98;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[707];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);
@@ -2158,7 +2158,7 @@ namespace SetMDIForm
 					if(binSt=="0")
 					{
 						y=99;
-						信道设置.falg[y] = "0";
+						信道设置.ChannelFree[y] = "0";
 						readings = Rfile[709];
 						buff = readings.Substring(6,32);
 						ChuliFile(buff);

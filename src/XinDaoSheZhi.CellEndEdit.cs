@@ -77,13 +77,13 @@ namespace SetMDIForm
 								dataGridView1.Rows[temp2].Cells[10].ReadOnly = true;
 								dataGridView1.Rows[temp2].Cells[11].ReadOnly = true;
 							}
-							// Sets this row's falg to "1", the value packed below for an unused
-							// channel. Rows above 99 get no flag.
+							// Sets this row's ChannelFree to "1", the value packed below for an
+							// unused channel. Rows above 99 get no flag.
 							for (int i1 = 0; i1 < 100; i1++)
 							{
 								if (temp2 == i1)
 								{
-									falg[i1] = ("1");
+									ChannelFree[i1] = ("1");
 								}
 
 							}
@@ -340,11 +340,11 @@ namespace SetMDIForm
 						case 0:
 							if (temp2 == i1)
 							{
-								// BZ set to 1 and falg set to "0" mark the channel as in use. Both
-								// frequency cells are passed to xiaoyan before Storage, and either
-								// call throws if that cell's value is null.
+								// BZ set to 1 and ChannelFree set to "0" mark the channel as in
+								// use. Both frequency cells are passed to xiaoyan before Storage,
+								// and either call throws if that cell's value is null.
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -354,7 +354,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -363,7 +363,7 @@ namespace SetMDIForm
 						case 2:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -372,7 +372,7 @@ namespace SetMDIForm
 						case 3:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -381,7 +381,7 @@ namespace SetMDIForm
 						case 4:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -390,7 +390,7 @@ namespace SetMDIForm
 						case 5:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -399,7 +399,7 @@ namespace SetMDIForm
 						case 6:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -408,7 +408,7 @@ namespace SetMDIForm
 						case 7:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -417,7 +417,7 @@ namespace SetMDIForm
 						case 8:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -426,7 +426,7 @@ namespace SetMDIForm
 						case 9:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -435,7 +435,7 @@ namespace SetMDIForm
 						case 10:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -444,7 +444,7 @@ namespace SetMDIForm
 						case 11:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -453,7 +453,7 @@ namespace SetMDIForm
 						case 12:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -462,7 +462,7 @@ namespace SetMDIForm
 						case 13:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -471,7 +471,7 @@ namespace SetMDIForm
 						case 14:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -480,7 +480,7 @@ namespace SetMDIForm
 						case 15:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -489,7 +489,7 @@ namespace SetMDIForm
 						case 16:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -498,7 +498,7 @@ namespace SetMDIForm
 						case 17:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -507,7 +507,7 @@ namespace SetMDIForm
 						case 18:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -516,7 +516,7 @@ namespace SetMDIForm
 						case 19:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -525,7 +525,7 @@ namespace SetMDIForm
 						case 20:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -534,7 +534,7 @@ namespace SetMDIForm
 						case 21:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -543,7 +543,7 @@ namespace SetMDIForm
 						case 22:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -552,7 +552,7 @@ namespace SetMDIForm
 						case 23:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -561,7 +561,7 @@ namespace SetMDIForm
 						case 24:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -570,7 +570,7 @@ namespace SetMDIForm
 						case 25:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -579,7 +579,7 @@ namespace SetMDIForm
 						case 26:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -588,7 +588,7 @@ namespace SetMDIForm
 						case 27:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -597,7 +597,7 @@ namespace SetMDIForm
 						case 28:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -606,7 +606,7 @@ namespace SetMDIForm
 						case 29:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -615,7 +615,7 @@ namespace SetMDIForm
 						case 30:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -624,7 +624,7 @@ namespace SetMDIForm
 						case 31:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -633,7 +633,7 @@ namespace SetMDIForm
 						case 32:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -642,7 +642,7 @@ namespace SetMDIForm
 						case 33:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -651,7 +651,7 @@ namespace SetMDIForm
 						case 34:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -660,7 +660,7 @@ namespace SetMDIForm
 						case 35:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -669,7 +669,7 @@ namespace SetMDIForm
 						case 36:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -678,7 +678,7 @@ namespace SetMDIForm
 						case 37:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -687,7 +687,7 @@ namespace SetMDIForm
 						case 38:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -696,7 +696,7 @@ namespace SetMDIForm
 						case 39:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -705,7 +705,7 @@ namespace SetMDIForm
 						case 40:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -714,7 +714,7 @@ namespace SetMDIForm
 						case 41:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -723,7 +723,7 @@ namespace SetMDIForm
 						case 42:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -732,7 +732,7 @@ namespace SetMDIForm
 						case 43:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -741,7 +741,7 @@ namespace SetMDIForm
 						case 44:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -750,7 +750,7 @@ namespace SetMDIForm
 						case 45:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -759,7 +759,7 @@ namespace SetMDIForm
 						case 46:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -768,7 +768,7 @@ namespace SetMDIForm
 						case 47:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -777,7 +777,7 @@ namespace SetMDIForm
 						case 48:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -786,7 +786,7 @@ namespace SetMDIForm
 						case 49:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -795,7 +795,7 @@ namespace SetMDIForm
 						case 50:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -804,7 +804,7 @@ namespace SetMDIForm
 						case 51:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -813,7 +813,7 @@ namespace SetMDIForm
 						case 52:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -822,7 +822,7 @@ namespace SetMDIForm
 						case 53:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -831,7 +831,7 @@ namespace SetMDIForm
 						case 54:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -840,7 +840,7 @@ namespace SetMDIForm
 						case 55:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -849,7 +849,7 @@ namespace SetMDIForm
 						case 56:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -858,7 +858,7 @@ namespace SetMDIForm
 						case 57:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -867,7 +867,7 @@ namespace SetMDIForm
 						case 58:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -876,7 +876,7 @@ namespace SetMDIForm
 						case 59:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -885,7 +885,7 @@ namespace SetMDIForm
 						case 60:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -894,7 +894,7 @@ namespace SetMDIForm
 						case 61:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -903,7 +903,7 @@ namespace SetMDIForm
 						case 62:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -912,7 +912,7 @@ namespace SetMDIForm
 						case 63:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -921,7 +921,7 @@ namespace SetMDIForm
 						case 64:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -930,7 +930,7 @@ namespace SetMDIForm
 						case 65:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -939,7 +939,7 @@ namespace SetMDIForm
 						case 66:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -948,7 +948,7 @@ namespace SetMDIForm
 						case 67:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -957,7 +957,7 @@ namespace SetMDIForm
 						case 68:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -966,7 +966,7 @@ namespace SetMDIForm
 						case 69:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -975,7 +975,7 @@ namespace SetMDIForm
 						case 70:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -984,7 +984,7 @@ namespace SetMDIForm
 						case 71:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -993,7 +993,7 @@ namespace SetMDIForm
 						case 72:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1002,7 +1002,7 @@ namespace SetMDIForm
 						case 73:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1011,7 +1011,7 @@ namespace SetMDIForm
 						case 74:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1020,7 +1020,7 @@ namespace SetMDIForm
 						case 75:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1029,7 +1029,7 @@ namespace SetMDIForm
 						case 76:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1038,7 +1038,7 @@ namespace SetMDIForm
 						case 77:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1047,7 +1047,7 @@ namespace SetMDIForm
 						case 78:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1056,7 +1056,7 @@ namespace SetMDIForm
 						case 79:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1065,7 +1065,7 @@ namespace SetMDIForm
 						case 80:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1074,7 +1074,7 @@ namespace SetMDIForm
 						case 81:
 							if (temp2 == i1)
 							{
-								BZ[i1] = 1;falg[i1] = ("0");
+								BZ[i1] = 1;ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1084,7 +1084,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1094,7 +1094,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1104,7 +1104,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1114,7 +1114,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1124,7 +1124,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1134,7 +1134,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1144,7 +1144,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1154,7 +1154,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1164,7 +1164,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1174,7 +1174,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1184,7 +1184,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1194,7 +1194,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1204,7 +1204,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1214,7 +1214,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1224,7 +1224,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1234,7 +1234,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1244,7 +1244,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1254,7 +1254,7 @@ namespace SetMDIForm
 							if (temp2 == i1)
 							{
 								BZ[i1] = 1;
-								falg[i1] = ("0");
+								ChannelFree[i1] = ("0");
 								xiaoyan(dataGridView1.Rows[i1].Cells[1].Value.ToString(), i1, 1);
 								xiaoyan(dataGridView1.Rows[i1].Cells[2].Value.ToString(), i1, 2);
 								Storage(i1);
@@ -1269,24 +1269,24 @@ namespace SetMDIForm
             // Packs the 100 channel flags into 13 bytes, eight channels per byte, with the lowest
             // channel as the rightmost character. For example, if only channel 0 of the first
             // group is "0", that group reads "11111110". The last byte holds only channels 96 to
-            // 99, so its upper four characters are fixed at "1111". Each falg entry must be
+            // 99, so its upper four characters are fixed at "1111". Each ChannelFree entry must be
             // exactly one "0" or "1" character, because a null or longer entry changes the length
             // of its eight-character group. The six characters at index 33 of line 18 are carried
             // over unchanged. They are read here, before line 18 is overwritten, and Substring
             // throws if that line is shorter than 39 characters.
-            string result = Class1.ConvertString(falg[7] + falg[6] + falg[5] + falg[4]
-                  + falg[3] + falg[2] + falg[1] + falg[0], 2, 16) + Class1.ConvertString(falg[15] + falg[14] + falg[13] + falg[12]
-                  + falg[11] + falg[10] + falg[9] + falg[8], 2, 16) + Class1.ConvertString(falg[23] + falg[22] + falg[21] + falg[20]
-                  + falg[19] + falg[18] + falg[17] + falg[16], 2, 16) + Class1.ConvertString(falg[31] + falg[30] + falg[29] + falg[28]
-                  + falg[27] + falg[26] + falg[25] + falg[24], 2, 16) + Class1.ConvertString(falg[39] + falg[38] + falg[37] + falg[36]
-                  + falg[35] + falg[34] + falg[33] + falg[32], 2, 16) + Class1.ConvertString(falg[47] + falg[46] + falg[45] + falg[44]
-                  + falg[43] + falg[42] + falg[41] + falg[40], 2, 16) + Class1.ConvertString(falg[55] + falg[54] + falg[53] + falg[52]
-                  + falg[51] + falg[50] + falg[49] + falg[48], 2, 16) + Class1.ConvertString(falg[63] + falg[62] + falg[61] + falg[60]
-                  + falg[59] + falg[58] + falg[57] + falg[56], 2, 16) + Class1.ConvertString(falg[71] + falg[70] + falg[69] + falg[68]
-                  + falg[67] + falg[66] + falg[65] + falg[64], 2, 16) + Class1.ConvertString(falg[79] + falg[78] + falg[77] + falg[76]
-                  + falg[75] + falg[74] + falg[73] + falg[72], 2, 16) + Class1.ConvertString(falg[87] + falg[86] + falg[85] + falg[84]
-                  + falg[83] + falg[82] + falg[81] + falg[80], 2, 16) + Class1.ConvertString(falg[95] + falg[94] + falg[93] + falg[92]
-                  + falg[91] + falg[90] + falg[89] + falg[88], 2, 16) + Class1.ConvertString("1111" + falg[99] + falg[98] + falg[97] + falg[96], 2, 16)+ Frm_Main.WriteDataBuf[18].Substring(33,6);
+            string result = Class1.ConvertString(ChannelFree[7] + ChannelFree[6] + ChannelFree[5] + ChannelFree[4]
+                  + ChannelFree[3] + ChannelFree[2] + ChannelFree[1] + ChannelFree[0], 2, 16) + Class1.ConvertString(ChannelFree[15] + ChannelFree[14] + ChannelFree[13] + ChannelFree[12]
+                  + ChannelFree[11] + ChannelFree[10] + ChannelFree[9] + ChannelFree[8], 2, 16) + Class1.ConvertString(ChannelFree[23] + ChannelFree[22] + ChannelFree[21] + ChannelFree[20]
+                  + ChannelFree[19] + ChannelFree[18] + ChannelFree[17] + ChannelFree[16], 2, 16) + Class1.ConvertString(ChannelFree[31] + ChannelFree[30] + ChannelFree[29] + ChannelFree[28]
+                  + ChannelFree[27] + ChannelFree[26] + ChannelFree[25] + ChannelFree[24], 2, 16) + Class1.ConvertString(ChannelFree[39] + ChannelFree[38] + ChannelFree[37] + ChannelFree[36]
+                  + ChannelFree[35] + ChannelFree[34] + ChannelFree[33] + ChannelFree[32], 2, 16) + Class1.ConvertString(ChannelFree[47] + ChannelFree[46] + ChannelFree[45] + ChannelFree[44]
+                  + ChannelFree[43] + ChannelFree[42] + ChannelFree[41] + ChannelFree[40], 2, 16) + Class1.ConvertString(ChannelFree[55] + ChannelFree[54] + ChannelFree[53] + ChannelFree[52]
+                  + ChannelFree[51] + ChannelFree[50] + ChannelFree[49] + ChannelFree[48], 2, 16) + Class1.ConvertString(ChannelFree[63] + ChannelFree[62] + ChannelFree[61] + ChannelFree[60]
+                  + ChannelFree[59] + ChannelFree[58] + ChannelFree[57] + ChannelFree[56], 2, 16) + Class1.ConvertString(ChannelFree[71] + ChannelFree[70] + ChannelFree[69] + ChannelFree[68]
+                  + ChannelFree[67] + ChannelFree[66] + ChannelFree[65] + ChannelFree[64], 2, 16) + Class1.ConvertString(ChannelFree[79] + ChannelFree[78] + ChannelFree[77] + ChannelFree[76]
+                  + ChannelFree[75] + ChannelFree[74] + ChannelFree[73] + ChannelFree[72], 2, 16) + Class1.ConvertString(ChannelFree[87] + ChannelFree[86] + ChannelFree[85] + ChannelFree[84]
+                  + ChannelFree[83] + ChannelFree[82] + ChannelFree[81] + ChannelFree[80], 2, 16) + Class1.ConvertString(ChannelFree[95] + ChannelFree[94] + ChannelFree[93] + ChannelFree[92]
+                  + ChannelFree[91] + ChannelFree[90] + ChannelFree[89] + ChannelFree[88], 2, 16) + Class1.ConvertString("1111" + ChannelFree[99] + ChannelFree[98] + ChannelFree[97] + ChannelFree[96], 2, 16)+ Frm_Main.WriteDataBuf[18].Substring(33,6);
 			// Lines 18 and 20 receive the same flag string after their different prefixes.
 			Frm_Main.WriteDataBuf[18] = "\n010010" + result;
 			Frm_Main.WriteDataBuf[20] = "\n012010" + result;

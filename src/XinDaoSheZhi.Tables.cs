@@ -24,7 +24,7 @@ namespace SetMDIForm
         /// </summary>
         public static int[] ListIndexes = new int[1500];
         /// <summary>"0" for a channel in use, "1" for a free one.</summary>
-        public static string[] falg = new string[100];
+        public static string[] ChannelFree = new string[100];
         public static int[] BZ = new int[100];
         public string[] l = new string[102];
         public string[] ll = new string[100];
@@ -59,7 +59,7 @@ namespace SetMDIForm
             i = 0;
             for (; i < 100; i++)
             {
-                falg[i] = "1";
+                ChannelFree[i] = "1";
             }
 
             i = 0;
@@ -83,7 +83,7 @@ namespace SetMDIForm
             ListIndexes[8] = 2;
             ListIndexes[2] = 2;
             BZ[0] = 1;
-            falg[0] = "0";
+            ChannelFree[0] = "0";
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace SetMDIForm
                 {
                     row.Cells[c].Value = "";
                 }
-                if (falg[y] == "0")
+                if (ChannelFree[y] == "0")
                 {
                     row.Cells[1].Value = number[2 * y];
                     row.Cells[2].Value = number[2 * y + 1];

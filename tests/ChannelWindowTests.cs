@@ -32,11 +32,11 @@ namespace SetMDIForm.Tests
             App.Type(grid, 2, 1, null);
             Assert.Equal("", grid[2, 2].Value);
             Assert.Equal("", grid[9, 2].Value);
-            Assert.Equal("1", 信道设置.falg[2]);
+            Assert.Equal("1", 信道设置.ChannelFree[2]);
             Assert.StartsWith("F6", App.Payload(18));
             // The setting cell left editable on the cleared row takes text, but the row stays out of use.
             App.Type(grid, 2, 3, "1");
-            Assert.Equal("1", 信道设置.falg[2]);
+            Assert.Equal("1", 信道设置.ChannelFree[2]);
             Assert.StartsWith("F6", App.Payload(18));
         }
 

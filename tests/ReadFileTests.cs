@@ -56,8 +56,8 @@ namespace SetMDIForm.Tests
             Assert.Equal(new object[] { "70", "438.5000000", "438.5000000", "5", "3", "窄", "低", "100.0", "100.0", "CTCSS", "无", "数模同检" },
                 Values(grid.Rows[69]));
             Assert.Equal("", grid.Rows[2].Cells[1].Value);
-            Assert.Equal("0", 信道设置.falg[36]);
-            Assert.Equal("1", 信道设置.falg[2]);
+            Assert.Equal("0", 信道设置.ChannelFree[36]);
+            Assert.Equal("1", 信道设置.ChannelFree[2]);
             // ... and the 0 is written back into the working file, beside the power byte.
             Assert.Equal("0450000000010000FF0006FFFFFFFFFF", App.Payload(586));
             // Channel 4's tone field is cleared for its signal type; channel 3's half of the line is kept.
