@@ -1,11 +1,7 @@
 using System;
-using System.IO.Ports;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using System.Diagnostics;//进程类
-using System.Runtime.InteropServices;//DllImport
-using Liang.LanguageLibrary;
 
 namespace SetMDIForm
 {

@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using Microsoft.Win32;
-using System.IO.Ports;
 namespace SetMDIForm
 {
 	public partial class Frm_Main : System.Windows.Forms.Form

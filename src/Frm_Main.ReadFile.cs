@@ -1,10 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
-using System.Data.SqlClient;
 using System.Windows.Forms;
-using SetMDIForm;
-using Liang.LanguageLibrary;
 
 namespace SetMDIForm
 {

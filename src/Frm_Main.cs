@@ -1,7 +1,5 @@
 using System;
-using System.Threading;
 using System.Windows.Forms;
-using System.Timers;
 
 namespace SetMDIForm
 {

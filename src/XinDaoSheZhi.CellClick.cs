@@ -1,6 +1,4 @@
-using Liang.LanguageLibrary;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace SetMDIForm

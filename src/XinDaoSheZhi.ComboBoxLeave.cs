@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Liang.LanguageLibrary;
-using System.Security.Permissions ;
 namespace SetMDIForm
 {
     public partial class 信道设置 : Form

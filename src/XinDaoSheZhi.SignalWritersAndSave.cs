@@ -1,7 +1,5 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
-using Liang;
 
 namespace SetMDIForm
 {
