@@ -17,9 +17,8 @@ namespace SetMDIForm
             string mm4 = null;
             string mm5 = null;
             //从EXCEL文件读内容
-            string ReadDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             //把一个国籍的数据分开每行
-            WriteDataBuf = ReadDataBuf.Split('\r');
+            WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             //把01、02转换成：0000 0001
             m = ll.Substring(0, 2);
             m = Class1.ConvertString(m, 16, 2);
@@ -201,11 +200,10 @@ namespace SetMDIForm
             string mm4 = null;
             string mm5 = null;
             //读取数据
-            string ReadDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             // Splitting on '\r' alone leaves the '\n' of a CRLF ending at the start of the next
             // piece. The fixed column offsets used below count from the start of each piece as
             // split, so the split and the offsets must change together.
-            WriteDataBuf = ReadDataBuf.Split('\r');
+            WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             //处理偶数行
             if (y % 2 == 0)
             {
@@ -850,8 +848,7 @@ namespace SetMDIForm
             string t = null;
             double rx = 0;
             double tx = 0;
-            string ReadDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            WriteDataBuf = ReadDataBuf.Split('\r');
+            WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             rx = Convert.ToDouble(ll.Substring(0, 8));
             tx = rx;
             m = Class1.ConvertString(ll.Substring(20, 2), 16, 2);
@@ -901,8 +898,7 @@ namespace SetMDIForm
             int o = (y % 2) * 16;
             string m = null;
             string t = null;
-            string ReadDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            WriteDataBuf = ReadDataBuf.Split('\r');
+            WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             // High nibble: transmit code (comboBox1), low nibble: receive code (comboBox7). Both
             // lists hold 0-15, so every value fits.
             m = Class1.ConvertString(ll.Substring(o, 2), 16, 2);

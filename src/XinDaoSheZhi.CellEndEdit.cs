@@ -16,8 +16,7 @@ namespace SetMDIForm
             // The file is read again on every edit, so lines 18 and 20 are rebuilt from its
             // current contents. Splitting on '\r' leaves the '\n' of a CRLF ending at the start of
             // each following line, which is why the rewritten lines below begin with "\n".
-            string[] ReadData = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
-            Frm_Main.WriteDataBuf = ReadData;
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
 			//判断行列数，判断输入的值是否正确，判断是否存储
 			for (int i = 0; i < 1; i++)
 			{

@@ -15,10 +15,9 @@ namespace SetMDIForm
             // Each handler reloads the whole file into WriteDataBuf before encoding. The encoder
             // therefore starts from the file's contents, not from whatever an earlier handler left
             // in the buffer.
-            string txtAll = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             // The split is on '\r' only, so a "\r\n" file leaves '\n' at the start of every
             // element after the first. For example, "A\r\nB" becomes ["A", "\nB"].
-            Frm_Main.WriteDataBuf = txtAll.Split(new char[] { '\r' });
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split(new char[] { '\r' });
             // temp2 is the static selected-row index shared by all these handlers. It must be a
             // valid row of dataGridView1, or the indexer throws before anything is encoded.
             this.dataGridView1.Rows[信道设置.temp2].Cells[8].Value = this.comboBox5.Text;
@@ -140,8 +139,7 @@ namespace SetMDIForm
         /// </summary>
         public void comboBox6_Leave(object sender, EventArgs e)
         {
-            string txtAll = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = txtAll.Split(new char[] { '\r' });
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split(new char[] { '\r' });
             this.dataGridView1.Rows[信道设置.temp2].Cells[9].Value = this.comboBox6.Text;
             switch (temp2)
             {
@@ -364,8 +362,7 @@ namespace SetMDIForm
         /// </summary>
         public void comboBox8_Leave(object sender, EventArgs e)
         {
-            string txtAll = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = txtAll.Split(new char[] { '\r' });
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split(new char[] { '\r' });
             this.dataGridView1.Rows[信道设置.temp2].Cells[10].Value = this.comboBox8.Text;
             switch (temp2)
             {
@@ -567,8 +564,7 @@ namespace SetMDIForm
         {
             // Same reload as the other handlers: WriteDataBuf is rebuilt from the file split on
             // '\r' before DigitalSimulation runs.
-            string txtAll = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = txtAll.Split(new char[] { '\r' });
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split(new char[] { '\r' });
             this.dataGridView1.Rows[信道设置.temp2].Cells[11].Value = this.comboBox9.Text;
             switch (temp2)
             {

@@ -15,8 +15,7 @@ namespace SetMDIForm
 			string cs4=null;
 			string cs5=null;
 			string cs6=null;
-			string p = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-			Frm_Main.WriteDataBuf = p.Split('\r');
+			Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
 			
 			if(comboBox4.SelectedIndex < 51)//模拟
 			{

@@ -14,8 +14,7 @@ namespace SetMDIForm
             string bb = null;
             string jj = null;
             // The file is read fresh first, so values already saved by the other setters are kept.
-            string t = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = t.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             // Each channel has its own record at 514 + 2 * channel, and chars 25-26 hold one hex
             // byte. The binary text must be 8 characters, or Substring(6, 2) throws.
             jj = Frm_Main.WriteDataBuf[514 + temp2 * 2];
@@ -77,8 +76,7 @@ namespace SetMDIForm
             ListIndexes[temp2 * 9 + 3] = comboBox3.SelectedIndex;
             string bb = null;
             string jj = null;
-            string t = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = t.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             jj = Frm_Main.WriteDataBuf[514 + temp2 * 2];
             // Power sits right after the rate byte in the channel record, at chars 27-28, bits
             // 4-5.
@@ -134,8 +132,7 @@ namespace SetMDIForm
         {
             ListIndexes[temp2 * 9] = comboBox1.SelectedIndex;
             string bb = null;
-            string t = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = t.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             // Transmit and receive codes share one byte, at chars 7-8 for even channels and chars
             // 23-24 for odd ones.
             if (temp2 % 2 == 0)
@@ -174,8 +171,7 @@ namespace SetMDIForm
         {
             ListIndexes[temp2 * 9 + 1] = comboBox7.SelectedIndex;
             string bb = null;
-            string t = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = t.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             if (temp2 % 2 == 0)
             {
                 bb = Frm_Main.WriteDataBuf[714 + temp2 / 2];
@@ -212,8 +208,7 @@ namespace SetMDIForm
         {
             ListIndexes[temp2 * 9 + 6] = comboBox6.SelectedIndex;
             string bb = null;
-            string t = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = t.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             if (temp2 % 2 == 0)
             {
                 bb = Frm_Main.WriteDataBuf[714 + temp2 / 2];

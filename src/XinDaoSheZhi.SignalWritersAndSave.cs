@@ -309,8 +309,7 @@ namespace SetMDIForm
             // the low two bits of the byte at characters 7 to 8 of line 515+temp2*2, and is copied
             // into this row's half of the shared line.
             ListIndexes[temp2 * 9 + 7] = comboBox8.SelectedIndex;//保存功扩信号值
-            string v = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = v.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             string L = null;
             string G = null;
             L = Frm_Main.WriteDataBuf[515 + temp2 * 2].Substring(7, 2);
@@ -359,8 +358,7 @@ namespace SetMDIForm
             // (11000001) into "C9" (11001001).
             ListIndexes[temp2 * 9 + 8] = comboBox9.SelectedIndex;//保存数字仿真标准
             string G = null;
-            string v = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = v.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             if (temp2 % 2 == 0)//收发设定
             {
                 G = Frm_Main.WriteDataBuf[714 + temp2 / 2];
@@ -471,8 +469,7 @@ namespace SetMDIForm
         ///</summary>
         private void comboBox4_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            string v = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
-            Frm_Main.WriteDataBuf = v.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             // Every row from 0 to 99 takes the same call. Any other temp2 skips it, but the
             // dropdown is still hidden below.
             switch (temp2)

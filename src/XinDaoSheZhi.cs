@@ -214,10 +214,9 @@ namespace SetMDIForm
             // the call in the switch below works on the file's current contents rather than a
             // buffer left over from an earlier edit. A null return from ReadFileDataPro would make
             // Split throw here, before the cell is changed.
-            string strName = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             // The split is on '\r' alone. A CRLF file such as "a\r\nb" gives "a" and "\nb", so
             // every entry after the first keeps a leading '\n'.
-            Frm_Main.WriteDataBuf = strName.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             // Column 4 is written without the temp3 check that comboBox1_DropDownClosed makes, so
             // leaving the picker always updates the cell, even when the switch calls nothing.
             dataGridView1.Rows[temp2].Cells[4].Value = comboBox1.Text;
@@ -348,10 +347,9 @@ namespace SetMDIForm
         public void comboBox7_Leave(object sender, EventArgs e)
         {
             //1.读入文件
-            string strName = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             // Same reload as in comboBox1_Leave. It must come before the cell write and
             // ReceiveColorCode so they see the current file.
-            Frm_Main.WriteDataBuf = strName.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             // Column 3 is set without checking temp3, and it is set even for rows outside 0 to 99,
             // where ReceiveColorCode is skipped.
             dataGridView1.Rows[temp2].Cells[3].Value = comboBox7.Text;
@@ -480,10 +478,9 @@ namespace SetMDIForm
         public void comboBox2_Leave(object sender, EventArgs e)
         {
             //1.读入文件
-            string strName = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             // The buffer is reloaded from the file first, then column 5 is written, then Interval
             // runs.
-            Frm_Main.WriteDataBuf = strName.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             dataGridView1.Rows[temp2].Cells[5].Value = comboBox2.Text;
             // Rows 0 to 99 all call Interval. Other rows skip it, while the buffer reload and the
             // cell write still happen.
@@ -607,10 +604,9 @@ namespace SetMDIForm
         public void comboBox3_Leave(object sender, EventArgs e)
         {
             //1.读入文件
-            string strName = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             // The buffer is reloaded from the file first, then column 6 is written, then Power
             // runs.
-            Frm_Main.WriteDataBuf = strName.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             dataGridView1.Rows[temp2].Cells[6].Value = comboBox3.Text;
             // Rows 0 to 99 all call Power. Other rows skip it, while the buffer reload and the
             // cell write still happen.
@@ -733,10 +729,9 @@ namespace SetMDIForm
         public void comboBox4_Leave(object sender, EventArgs e)
         {
             //1.读入文件
-            string strName = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             // The buffer is reloaded from the file first, then column 7 is written, then Decoding
             // runs.
-            Frm_Main.WriteDataBuf = strName.Split('\r');
+            Frm_Main.WriteDataBuf = Class1.ReadFileDataPro(Frm_Main.GiFilePathName).Split('\r');
             // This stores comboBox4.Text in column 7, while comboBox4_DropDownClosed stores
             // SelectedItem in the same cell. Whichever handler runs last decides what the cell
             // holds.
