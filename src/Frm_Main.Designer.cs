@@ -148,7 +148,7 @@ namespace SetMDIForm
             this.toolStrip1.Name = "toolStrip1";
             this.toolStripButton2.Name = "toolStripButton2";
             this.toolStripButton2.Text = "导入";
-            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click_1);
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             //
             // Frm_Main
             //

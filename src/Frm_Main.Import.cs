@@ -13,7 +13,7 @@ namespace SetMDIForm
         /// DTMF fields, and patches WriteDataBuf[764], [765] and [766]. Later files overwrite DTMF
         /// values and buffer fields set by earlier ones, so the last file's values remain.
         /// </summary>
-        public void toolStripButton2_Click_1(object sender, EventArgs e)
+        public void toolStripButton2_Click(object sender, EventArgs e)
         {
             // ImportRunning is 1 while an import runs, and a click during that time does nothing.
             // It is set back to 0 at the very end, after the window refreshes, or when the import
